@@ -956,6 +956,7 @@ namespace TorroRio.Forms
 
         private void lawFirmToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            clsPublic.BoolUpdateLawFirmRec = false;
             frmAddLawFirm addLawFirmForm = new frmAddLawFirm();
             wsTopPanel.Controls.Clear();
             wsFullPanel.Visible = false;
