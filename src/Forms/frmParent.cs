@@ -169,6 +169,7 @@ namespace TorroRio.Forms
         }
         private void newToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            tcWorkspace.SelectedTab = tpWorkspace;
             frmParent.m_frmParent.wsTopPanel.Controls.Clear();
             frmLawFirms lawFirm = new frmLawFirms();
             lawFirm.TopLevel = false;
@@ -291,6 +292,13 @@ namespace TorroRio.Forms
         /// </summary>
         private void leftTreeView_Click(object sender, System.Windows.Forms.TreeViewEventArgs e)
         {
+            // Only a selection the user makes loads anything. Mono's tv1.Nodes.Clear() moves the
+            // selection from node to node as it removes them (and finally to null), raising
+            // AfterSelect each time, where .NET raises none while clearing.
+            if (e.Action == TreeViewAction.Unknown)
+            {
+                return;
+            }
             try
             {
                 // FullPath joins node texts with this separator, and every check below is a
@@ -956,6 +964,7 @@ namespace TorroRio.Forms
 
         private void lawFirmToolStripMenuItem_Click(object sender, System.EventArgs e)
         {
+            tcWorkspace.SelectedTab = tpWorkspace;
             clsPublic.BoolUpdateLawFirmRec = false;
             frmAddLawFirm addLawFirmForm = new frmAddLawFirm();
             wsTopPanel.Controls.Clear();

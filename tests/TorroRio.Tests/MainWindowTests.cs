@@ -1,0 +1,163 @@
+extern alias TR;
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TorroRio.Classes;
+using TorroRio.Forms;
+using Xunit;
+
+namespace TorroRio.Tests
+{
+    // Reaches the designer's private controls of a form, as a user would click them.
+    static class UI
+    {
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        // Clicks a control; a message box on the way fails the test with its text.
+        public static void Click(object form, string name)
+        {
+            Assert.Empty(Dialogs.AutoClose(() => Press(form, name)));
+        }
+
+        public static void Press(object form, string name)
+        {
+            object c = Get<object>(form, name);
+            if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+        }
+
+        // Selects a tree node as a mouse click does.
+        public static void Select(frmParent p, params string[] path)
+        {
+            TreeNode n = Node(p, path);
+            p.tv1.SelectedNode = n;
+            MethodInfo m = typeof(frmParent).GetMethod("leftTreeView_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.Empty(Dialogs.AutoClose(() => m.Invoke(p, new object[] { p.tv1, new TreeViewEventArgs(n, TreeViewAction.ByMouse) })));
+        }
+
+        // Starts the main window on the database as the test left it.
+        public static frmParent Start()
+        {
+            frmParent p = new frmParent(true);
+            p.Show();
+            Application.DoEvents();
+            return p;
+        }
+
+        public static TreeNode Node(frmParent p, params string[] path)
+        {
+            TreeNodeCollection nodes = p.tv1.Nodes;
+            TreeNode n = null;
+            foreach (string s in path)
+            {
+                n = nodes.Cast<TreeNode>().First(x => x.Text == s);
+                nodes = n.Nodes;
+            }
+            return n;
+        }
+
+        public static string[] Children(frmParent p, params string[] path)
+        {
+            return Node(p, path).Nodes.Cast<TreeNode>().Select(x => x.Text).ToArray();
+        }
+
+        public static T Top<T>(frmParent p) where T : Form
+        {
+            return (T)p.wsTopPanel.Controls[0];
+        }
+
+        public static string[] Row(ListView lv, int i)
+        {
+            return lv.Items[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text).ToArray();
+        }
+
+        // Answers Yes to the confirmation box that the action opens.
+        public static void AnswerYes(Action action)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.Modal)
+                        foreach (Control c in f.Controls)
+                            if (c is Button && c.Text.Replace("&", "") == "Yes") { ((Button)c).PerformClick(); return; }
+            };
+            timer.Start();
+            try { action(); }
+            finally { timer.Stop(); timer.Dispose(); }
+        }
+    }
+
+    public class MainWindowTests
+    {
+        [Fact]
+        public void TheTreeHoldsContactsTaxAuthoritiesPropertiesAndTools()
+        {
+            TestDb.Clear("ContactsList", "TaxAuthority", "PropertyMain");
+            TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Brokers", "Ann Lee");
+            TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Government", "Bob Roe");
+            TestDb.Exec("insert into TaxAuthority (tax_contact_name) values (?)", "Washoe Treasurer");
+            TestDb.Exec("insert into PropertyMain (PropID, State, Street, RecordType) values (?, ?, ?, ?)", 1, "Nevada", "1 Main St", "NOS");
+            TestDb.Exec("insert into PropertyMain (PropID, State, Street, RecordType) values (?, ?, ?, ?)", 2, "Arizona", "2 Elm St", "NOD");
+            TestDb.Exec("insert into PropertyMain (PropID, State, Street, RecordType) values (?, ?, ?, ?)", 3, "California", "3 Oak St", "REO");
+            using (frmParent p = UI.Start())
+            {
+                Assert.Equal(new[] { "My Home", "Contacts List", "Tax Authorities", "Online Tools", "Property List" }, p.tv1.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(10, p.tv1.Nodes[1].Nodes.Count);
+                Assert.Equal(new[] { "Ann Lee" }, UI.Children(p, "Contacts List", "Brokers"));
+                Assert.Equal(new[] { "Bob Roe" }, UI.Children(p, "Contacts List", "Government"));
+                Assert.Empty(UI.Children(p, "Contacts List", "Personal"));
+                Assert.Equal(new[] { "Washoe Treasurer" }, UI.Children(p, "Tax Authorities"));
+                Assert.Equal(new[] { "County Records", "Foreclosure News" }, UI.Children(p, "Online Tools"));
+                Assert.Equal(new[] { "Nevada(1 Main St)" }, UI.Children(p, "Property List", "NOS"));
+                Assert.Equal(new[] { "Arizona(2 Elm St)" }, UI.Children(p, "Property List", "NOD"));
+                Assert.Equal(new[] { "California(3 Oak St)" }, UI.Children(p, "Property List", "REO"));
+                Assert.IsType<frmDefault>(p.wsTopPanel.Controls[0]);
+                Assert.Equal("RI Tracker", UI.Get<Label>(p, "label1").Text);
+                Assert.False(UI.Get<ToolStripButton>(p, "toolStripSyncButton").Enabled);
+            }
+        }
+
+        [Fact]
+        public void TheTaxAuthoritiesNodeOpensTheList()
+        {
+            TestDb.Clear("TaxAuthority");
+            TestDb.Exec("insert into TaxAuthority (tax_contact_name) values (?)", "Washoe Treasurer");
+            using (frmParent p = UI.Start())
+            {
+                UI.Select(p, "Tax Authorities");
+                Assert.Equal("Washoe Treasurer", UI.Top<frmTaxAuthority>(p).lstView.Items[0].SubItems[1].Text);
+            }
+        }
+
+        [Fact]
+        public void ReportSettingsSavesWhatClsPdfReads()
+        {
+            string ini = Application.StartupPath + "/config.ini";
+            string kept = System.IO.File.ReadAllText(ini);
+            try
+            {
+                using (frmParent p = UI.Start())
+                {
+                    UI.Click(p, "reportGenerationToolStripMenuItem");
+                    Form prefs = Application.OpenForms.Cast<Form>().First(f => f is frmReportPrefs);
+                    UI.Get<TextBox>(prefs, "txtCompanyName").Text = "Acme Bids";
+                    UI.Get<TextBox>(prefs, "txtFax").Text = "555-0101";
+                    UI.Click(prefs, "btnSave");
+                    Assert.True(prefs.IsDisposed);
+                }
+                aejw.cIni read = new aejw.cIni(ini);
+                Assert.Equal("Acme Bids", read.ReadValue("REPORT", "CompanyName", ""));
+                Assert.Equal("555-0101", read.ReadValue("REPORT", "Fax", ""));
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(ini, kept);
+            }
+        }
+    }
+}
