@@ -10,6 +10,43 @@ namespace TorroRio.Forms
 {
     public partial class frmForeclosureProperty : Form
     {
+        private System.Data.DataSet objDS = new System.Data.DataSet();
+        private string sPhotoMain = string.Empty;
+        private string sPhotoRear = string.Empty;
+        private string sPhotoSide = string.Empty;
+        private string sPhotoOther = string.Empty;
+        private bool fModify;
+
+        /// <summary>
+        /// A new property (fModify false) gets the next PropID; an existing one (fModify true)
+        /// loads every page from its rows.
+        /// </summary>
+        public frmForeclosureProperty(bool fModify, string propId)
+        {
+            InitializeComponent();
+            this.fModify = fModify;
+
+            // Each state combo gets its own list, so that a choice in one leaves the others.
+            cbProfileState.DataSource = clsMethod.LoadStates();
+            cbTrustorState.DataSource = clsMethod.LoadStates();
+            cbTrusteeState.DataSource = clsMethod.LoadStates();
+            cbBenState.DataSource = clsMethod.LoadStates();
+            cbReportContactType.Items.AddRange(new object[] {
+                clsPublic.CONTACT_TYPE_1, clsPublic.CONTACT_TYPE_2, clsPublic.CONTACT_TYPE_3, clsPublic.CONTACT_TYPE_4, clsPublic.CONTACT_TYPE_5,
+                clsPublic.CONTACT_TYPE_6, clsPublic.CONTACT_TYPE_7, clsPublic.CONTACT_TYPE_8, clsPublic.CONTACT_TYPE_9, clsPublic.CONTACT_TYPE_10});
+            cbProfileRecordType.SelectedIndex = 0;
+
+            if (fModify)
+            {
+                txtPropID.Text = propId;
+                LoadPages();
+            }
+            else
+            {
+                txtPropID.Text = GetPropID("select max(PropID) from PropertyMain").ToString();
+            }
+        }
+
         /// <summary>
         /// Writes the loan page for the property in txtPropID. It updates the existing
         /// PropertyLoans row when fModify is set and a row is found, and inserts a new row
@@ -224,7 +261,7 @@ namespace TorroRio.Forms
         /// Returns a new DataSet with the query result under the given table name. It returns null
         /// when the query throws, so callers must check for null.
         /// </summary>
-        public System.Data.DataSet LoadPropertyRecords(string srcSQL, string table)
+        public System.Data.DataSet LoadPropertyRecords(string srcSQL, string table, params object[] values)
         {
             System.Data.OleDb.OleDbDataAdapter objOleDBDA = null;
 
@@ -232,6 +269,10 @@ namespace TorroRio.Forms
             {
                 System.Data.DataSet objDS = new System.Data.DataSet();
                 objOleDBDA = new System.Data.OleDb.OleDbDataAdapter(srcSQL, clsPublic.objConn);
+                foreach (object value in values)
+                {
+                    objOleDBDA.SelectCommand.Parameters.AddWithValue("?", value);
+                }
                 objDS.Clear();
                 objOleDBDA.Fill(objDS, table);
                 return objDS;
@@ -281,9 +322,9 @@ namespace TorroRio.Forms
         private void cbReportContactType_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The message box blocks, so the contact list loads only after the user dismisses it.
-            MessageBox.Show("Loading Matching Contacts ..." + cbReportContactType.SelectedText.ToString(), "RI Tracker", MessageBoxButtons.OK, MessageBoxIcon.Information); 
+            MessageBox.Show("Loading Matching Contacts ..." + cbReportContactType.Text, "RI Tracker", MessageBoxButtons.OK, MessageBoxIcon.Information); 
             cbReportContactName.DataSource =
-                    clsMethod.LoadContactNames(cbReportContactType.SelectedText.ToString());
+                    clsMethod.LoadContactNames(cbReportContactType.Text);
 
             // The three report buttons become available only once a contact type has been chosen
             // and its names loaded.
@@ -936,6 +977,508 @@ namespace TorroRio.Forms
                 MessageBox.Show("Exception Occurred :" + e1.Message, "" +
                     e1.StackTrace.ToString());
             }
+        }
+
+        /// <summary>
+        /// Writes every page for the property in txtPropID, then rebuilds the tree. After the
+        /// first save a new property is saved as an existing one.
+        /// </summary>
+        private void BtnSaveClick(object sender, EventArgs e)
+        {
+            OnBidChange_Calculation();
+            OnTrusteeChange_Calculation();
+            OnProfileChange_Calculation();
+
+            SavePage(fModify, "PropertyMain", new string[] { "ParcelNumber", "Street", "City", "State", "Zip", "County", "TractNumber", "LotNumber", "LOCCode", "Subdivision", "TaxArea", "MapCode", "AssessorBook", "PageNumber", "LegalDescription", "DebtRatio", "TotalDebts", "Valuation", "Notes", "RecordType" },
+                txtProfileParcel.Text, txtProfileStreet.Text, txtProfileCity.Text, cbProfileState.Text, txtProfileZip.Text, cbProfileCounty.Text, txtProfileTract.Text, txtProfileLot.Text, txtProfileLOCCode.Text, txtProfileSubdivision.Text,
+                txtProfileTaxArea.Text, txtProfileMapCode.Text, txtProfileAssessorBook.Text, txtProfilePageNumber.Text, txtProfileLegalDesc.Text, txtProfileDebtRatio.Text, txtProfileTotalDebts.Text, txtProfileValuation.Text, txtProfileNotes.Text, cbProfileRecordType.Text);
+            SaveLoansPage(fModify);
+            SavePage(fModify, "PropertyTrustor", new string[] { "TrustorName", "ContactName", "Street", "City", "State", "County", "Zip", "MainPhone", "MainExt", "SecondLine", "SecondExt", "Fax", "Email", "URL" },
+                txtTrustorName.Text, txtTrustorContactName.Text, txtTrustorStreet.Text, txtTrustorCity.Text, cbTrustorState.Text, cbTrustorCounty.Text, txtTrustorZip.Text,
+                txtTrustorMainPhone.Text, txtTrustorMainExt.Text, txtTrustorSecondLine.Text, txtTrustorSecondExt.Text, txtTrustorFax.Text, txtTrustorEmail.Text, txtTrustorWebSite.Text);
+            SavePage(fModify, "PropertyTrustee", new string[] { "TrusteeName", "ContactName", "Street", "City", "State", "County", "Zip", "MainPhone", "MainExt", "SecondLine", "SecondExt", "Fax", "Email", "URL", "TrusteeFileNumber", "TrusteeNumber", "LoanNumber", "FileNumber", "DateFiled", "SaleDate", "PrincipalBalanceCost", "SaleAmount", "SalePercentageDebt", "OtherInformation" },
+                txtTrusteeName.Text, txtTrusteeContactName.Text, txtTrusteeStreet.Text, txtTrusteeCity.Text, cbTrusteeState.Text, cbTrusteeCounty.Text, txtTrusteeZipCode.Text,
+                txtTrusteeMainPhone.Text, txtTrusteeMainExt.Text, txtTrusteeSecondLine.Text, txtTrusteeSecondExt.Text, txtTrusteeFax.Text, txtTrusteeEmail.Text, txtTrusteeURL.Text,
+                txtTrusteeFileNumber.Text, txtTrusteeNumber.Text, txtTrusteeLoanNumber.Text, txtTrusteeFileNo.Text, dtpTrusteeDateFiled.Value.ToString(), dtpTrusteeSaleDate.Value.ToString(),
+                txtTrusteePrincipal.Text, txtTrusteeSaleAmount.Text, txtTrusteeSalePercentDebt.Text, txtTrusteeOtherInfo.Text);
+            SavePage(fModify, "PropertyBeneficiary", new string[] { "BeneficiaryName", "ContactName", "Street", "City", "State", "County", "Zip", "MainPhone", "MainExt", "SecondLine", "SecondExt", "Fax", "Email", "Notes" },
+                txtBenName.Text, txtBenContactName.Text, txtBenStreet.Text, txtBenCity.Text, cbBenState.Text, cbBenCounty.Text, txtBenZip.Text,
+                txtBenMainPhone.Text, txtBenMainExt.Text, txtBenSecondLine.Text, txtBenSecondExt.Text, txtBenFax.Text, txtBenEmail.Text, txtBenNotes.Text);
+            SavePage(fModify, "PropertySales", new string[] { "DateFiled", "SaleDate", "SaleTime", "SaleLocation", "AlternateLocation", "SaleResult", "SaleAmount" },
+                dtpSaleDateFiled.Value.ToString(), dtpSaleDate.Value.ToString(), dtpSaleTime.Value.ToString(), txtSaleLocation.Text, txtSaleAltLocation.Text, txtSaleResult.Text, txtSaleAmount.Text);
+            SavePage(fModify, "PropertyBids", new string[] { "RepairedSaleValue", "ResaleCosts", "RepairCosts", "CarryingCosts", "NetProceeds", "CurrentValuation", "PercentResaleCosts", "BidSubjectLoan", "ProfitAfterSubjectLoan", "BidAllLiens", "ProfitAfterAllLiens", "DebtSubject", "DebtJunior", "DebtSenior", "DebtTotal" },
+                txtBidRepSaleValue.Text, txtBidResaleCosts.Text, txtBidRepairCosts.Text, txtBidCarrCosts.Text, txtBidNetProceeds.Text, txtBidCurrentValuation.Text, txtBidPercentResaleCosts.Text,
+                txtBidPropBidSL.Text, txtBidPropBidASL.Text, txtBidPropBidAL.Text, txtBidProfitAL.Text, txtBidDebtSubject.Text, txtBidDebtJunior.Text, txtBidDebtSenior.Text, txtBidDebtTotal.Text);
+            SavePage(fModify, "PropertyRepair", new string[] { "ApplianceUnitCost", "ApplianceLaborCost", "ApplianceSubTotal", "ElectricalUnitCost", "ElectricallaborCost", "ElectricalSubTotal",
+                "PlumbingUnitCost", "PlumbingLaborCost", "PlumbingSubTotal", "PaintingUnitCost", "PaintingLaborCost", "PaintingSubTotal", "FencingUnitCost", "FencingLaborCost", "FencingSubTotal",
+                "FlooringUnitCost", "FlooringLaborCost", "FlooringSubTotal", "RoofingUnitCost", "RoofingLaborCost", "RoofingSubTotal", "IntWallsUnitCost", "IntWallsLaborCost", "IntWallsSubTotal",
+                "ExtWallsUnitCost", "ExtWallsLaborCost", "ExtWallsSubTotal", "DoorWinUnitCost", "DoorWinLaborCost", "DoorWinSubTotal", "InspectionUnitCost", "InspectionLaborCost", "InspectionSubTotal",
+                "MiscUnitCost", "MiscLaborCost", "MiscSubTotal", "RepairGrandTotal" },
+                calBoxUCAppliance.Text, calBoxLCAppliance.Text, txtRepairApplianceSubTotal.Text, calBoxUCElectrical.Text, calBoxLCElectrical.Text, txtRepairElectricalSubTotal.Text,
+                calBoxUCPlumbing.Text, calBoxLCPlumbing.Text, txtRepairPlumbingSubTotal.Text, calBoxUCPainting.Text, calBoxLCPainting.Text, txtRepairPaintingSubTotal.Text,
+                calBoxUCFencing.Text, calBoxLCFencing.Text, txtRepairFencingSubTotal.Text, calBoxUCFlooring.Text, calBoxLCFlooring.Text, txtRepairFlooringSubTotal.Text,
+                calBoxUCRoofing.Text, calBoxLCRoofing.Text, txtRepairRoofingSubTotal.Text, calBoxUCIntWalls.Text, calBoxLCIntWalls.Text, txtRepairIntWallsSubTotal.Text,
+                calBoxUCExtWalls.Text, calBoxLCExtWalls.Text, txtRepairExtWallsSubTotal.Text, calBoxUCDoorWindows.Text, calBoxLCDoorWindows.Text, txtRepairDoorWindowsSubTotal.Text,
+                calBoxUCInsPermit.Text, calBoxLCInsPermit.Text, txtRepairInsPermitSubTotal.Text, calBoxUCMisc.Text, calBoxLCMisc.Text, txtRepairMiscSubTotal.Text, txtRepairGrandTotal.Text);
+            SavePage(fModify, "PropertyPhotos", new string[] { "FrontPhoto", "FrontPhotoComment", "RearPhoto", "RearPhotoComment", "SidePhoto", "SidePhotoComment", "OtherPhoto", "OtherPhotoComment", "GeneralComments" },
+                sPhotoMain, txtPhotoFrontComment.Text, sPhotoRear, txtPhotoRearComment.Text, sPhotoSide, txtPhotoSideComment.Text, sPhotoOther, txtPhotoOtherComment.Text, txtPhotoGeneralComments.Text);
+            SavePage(fModify, "PropertyCheckList", new string[] { "NewRecord", "Liens", "Taxes", "Inspected", "GeneralIndex", "IRSLiens", "DateVerified", "Postponed", "Bankruptcy" },
+                newRecordChkBox.Checked.ToString(), liensChkBox.Checked.ToString(), taxesChkBox.Checked.ToString(), insChkBox.Checked.ToString(), genInChkBox.Checked.ToString(),
+                irsChkBox.Checked.ToString(), dateVeChkBox.Checked.ToString(), posChkBox.Checked.ToString(), banChkBox.Checked.ToString());
+            fModify = true;
+
+            frmParent.m_frmParent.tv1.Nodes.Clear();
+            frmParent.m_frmParent.PopulateNodes();
+        }
+
+        /// <summary>
+        /// Writes one page's row as SaveLoansPage does: an UPDATE of the given columns when fModify
+        /// is set and the row is found, otherwise an insert in the table's column order with PropID
+        /// first.
+        /// </summary>
+        private void SavePage(bool fModify, string table, string[] columns, params object[] values)
+        {
+            string SQL = "select * from " + table + " where PropID = ?";
+            object[] args = new object[values.Length + 1];
+
+            if (fModify && SaveRowCheckINSvsUPD(SQL, table, txtPropID.Text) != 0)
+            {
+                string sqlX = " UPDATE " + table + " set " + string.Join(" = ?,", columns) + " = ? where PropID = ?";
+                values.CopyTo(args, 0);
+                args[values.Length] = txtPropID.Text;
+                SaveRecord(sqlX, args);
+            }
+            else
+            {
+                string sqlCommand = " insert into " + table + " values(?" + new string(',', values.Length).Replace(",", ",?") + ")";
+                args[0] = txtPropID.Text;
+                values.CopyTo(args, 1);
+                SaveRecord(sqlCommand, args);
+            }
+        }
+
+        /// <summary>
+        /// Returns the property's first row of table, or null when it has none.
+        /// </summary>
+        private System.Data.DataRow LoadPageRow(string table)
+        {
+            System.Data.DataSet ds = LoadPropertyRecords("select * from " + table + " where PropID = ?", table, txtPropID.Text);
+            if (ds == null || ds.Tables[table].Rows.Count == 0)
+            {
+                return null;
+            }
+            return ds.Tables[table].Rows[0];
+        }
+
+        /// <summary>
+        /// Fills every page from the property's rows. A state is set before its county, since the
+        /// state's change refills the county list, and the repairs before the bids, which use their
+        /// total.
+        /// </summary>
+        private void LoadPages()
+        {
+            System.Data.DataRow row = LoadPageRow("PropertyMain");
+            if (row != null)
+            {
+                txtProfileParcel.Text = row["ParcelNumber"].ToString();
+                txtProfileStreet.Text = row["Street"].ToString();
+                txtProfileCity.Text = row["City"].ToString();
+                cbProfileState.Text = row["State"].ToString();
+                txtProfileZip.Text = row["Zip"].ToString();
+                cbProfileCounty.Text = row["County"].ToString();
+                txtProfileTract.Text = row["TractNumber"].ToString();
+                txtProfileLot.Text = row["LotNumber"].ToString();
+                txtProfileLOCCode.Text = row["LOCCode"].ToString();
+                txtProfileSubdivision.Text = row["Subdivision"].ToString();
+                txtProfileTaxArea.Text = row["TaxArea"].ToString();
+                txtProfileMapCode.Text = row["MapCode"].ToString();
+                txtProfileAssessorBook.Text = row["AssessorBook"].ToString();
+                txtProfilePageNumber.Text = row["PageNumber"].ToString();
+                txtProfileLegalDesc.Text = row["LegalDescription"].ToString();
+                txtProfileDebtRatio.Text = row["DebtRatio"].ToString();
+                txtProfileTotalDebts.Text = row["TotalDebts"].ToString();
+                txtProfileValuation.Text = row["Valuation"].ToString();
+                txtProfileNotes.Text = row["Notes"].ToString();
+                cbProfileRecordType.Text = row["RecordType"].ToString();
+            }
+
+            row = LoadPageRow("PropertyLoans");
+            if (row != null)
+            {
+                txtLoanOrignal.Text = row["OriginalLoan"].ToString();
+                txtLoanInterestRate.Text = row["InterestRate"].ToString();
+                txtLoanPayment.Text = row["Payment"].ToString();
+                txtLoanSubOrdinated.Text = row["Subordinated"].ToString();
+                txtLoanArrearage.Text = row["Arrearage"].ToString();
+                dtpLoanDefaultDate.Text = row["DefaultDate"].ToString();
+                txtLoanReinstateAmount.Text = row["ReinstatementAmount"].ToString();
+                dtpLoanReinstateDate.Text = row["ReinstatementDate"].ToString();
+                txtLoanPrincipal.Text = row["PrincipalBalCost"].ToString();
+                txtLoanCommnets.Text = row["LoanComments"].ToString();
+                txtLoanSubjectNote.Text = row["SubjectNoteAmount"].ToString();
+                txtLoanSubjectNoteType.Text = row["SubjectNoteType"].ToString();
+                dtpLoanSubjectNote.Text = row["SubjectNoteDate"].ToString();
+                txtLoan1.Text = row["Loan1Amount"].ToString();
+                cbLoan1Type.Text = row["Loan1Type"].ToString();
+                dtpLoan1.Text = row["Loan1Date"].ToString();
+                txtLoan2.Text = row["Loan2Amount"].ToString();
+                cbLoan2Type.Text = row["Loan2Type"].ToString();
+                dtpLoan2.Text = row["Loan2Date"].ToString();
+                txtLoan3.Text = row["Loan3Amount"].ToString();
+                cbLoan3Type.Text = row["Loan3Type"].ToString();
+                dtpLoan3.Text = row["Loan3Date"].ToString();
+                txtLoan4.Text = row["Loan4Amount"].ToString();
+                cbLoan4Type.Text = row["Loan4Type"].ToString();
+                dtpLoan4.Text = row["Loan4Date"].ToString();
+                txtLoanEstLoan1.Text = row["Loan1Estimated"].ToString();
+                txtLoanEstLoan2.Text = row["Loan2Estimated"].ToString();
+                txtLoanEstLoan3.Text = row["Loan3Estimated"].ToString();
+                txtLoanEstLoan4.Text = row["Loan4Estimated"].ToString();
+                txtLoanLiensDue.Text = row["LiensDue"].ToString();
+                txtLoanTaxesDue.Text = row["TaxesDue"].ToString();
+                txtLoanIRSSeniorTo.Text = row["IRSSeniorTo"].ToString();
+                txtLoanIRSJuniorTo.Text = row["IRSJuniorTo"].ToString();
+                txtLoanRecSubSenior.Text = row["RecordedSubjectSenior"].ToString();
+                txtLoanEstSubSenior.Text = row["EstimatedSubjectSenior"].ToString();
+            }
+
+            row = LoadPageRow("PropertyTrustor");
+            if (row != null)
+            {
+                txtTrustorName.Text = row["TrustorName"].ToString();
+                txtTrustorContactName.Text = row["ContactName"].ToString();
+                txtTrustorStreet.Text = row["Street"].ToString();
+                txtTrustorCity.Text = row["City"].ToString();
+                cbTrustorState.Text = row["State"].ToString();
+                cbTrustorCounty.Text = row["County"].ToString();
+                txtTrustorZip.Text = row["Zip"].ToString();
+                txtTrustorMainPhone.Text = row["MainPhone"].ToString();
+                txtTrustorMainExt.Text = row["MainExt"].ToString();
+                txtTrustorSecondLine.Text = row["SecondLine"].ToString();
+                txtTrustorSecondExt.Text = row["SecondExt"].ToString();
+                txtTrustorFax.Text = row["Fax"].ToString();
+                txtTrustorEmail.Text = row["Email"].ToString();
+                txtTrustorWebSite.Text = row["URL"].ToString();
+            }
+
+            row = LoadPageRow("PropertyTrustee");
+            if (row != null)
+            {
+                txtTrusteeName.Text = row["TrusteeName"].ToString();
+                txtTrusteeContactName.Text = row["ContactName"].ToString();
+                txtTrusteeStreet.Text = row["Street"].ToString();
+                txtTrusteeCity.Text = row["City"].ToString();
+                cbTrusteeState.Text = row["State"].ToString();
+                cbTrusteeCounty.Text = row["County"].ToString();
+                txtTrusteeZipCode.Text = row["Zip"].ToString();
+                txtTrusteeMainPhone.Text = row["MainPhone"].ToString();
+                txtTrusteeMainExt.Text = row["MainExt"].ToString();
+                txtTrusteeSecondLine.Text = row["SecondLine"].ToString();
+                txtTrusteeSecondExt.Text = row["SecondExt"].ToString();
+                txtTrusteeFax.Text = row["Fax"].ToString();
+                txtTrusteeEmail.Text = row["Email"].ToString();
+                txtTrusteeURL.Text = row["URL"].ToString();
+                txtTrusteeFileNumber.Text = row["TrusteeFileNumber"].ToString();
+                txtTrusteeNumber.Text = row["TrusteeNumber"].ToString();
+                txtTrusteeLoanNumber.Text = row["LoanNumber"].ToString();
+                txtTrusteeFileNo.Text = row["FileNumber"].ToString();
+                dtpTrusteeDateFiled.Text = row["DateFiled"].ToString();
+                dtpTrusteeSaleDate.Text = row["SaleDate"].ToString();
+                txtTrusteePrincipal.Text = row["PrincipalBalanceCost"].ToString();
+                txtTrusteeSaleAmount.Text = row["SaleAmount"].ToString();
+                txtTrusteeSalePercentDebt.Text = row["SalePercentageDebt"].ToString();
+                txtTrusteeOtherInfo.Text = row["OtherInformation"].ToString();
+            }
+
+            row = LoadPageRow("PropertyBeneficiary");
+            if (row != null)
+            {
+                txtBenName.Text = row["BeneficiaryName"].ToString();
+                txtBenContactName.Text = row["ContactName"].ToString();
+                txtBenStreet.Text = row["Street"].ToString();
+                txtBenCity.Text = row["City"].ToString();
+                cbBenState.Text = row["State"].ToString();
+                cbBenCounty.Text = row["County"].ToString();
+                txtBenZip.Text = row["Zip"].ToString();
+                txtBenMainPhone.Text = row["MainPhone"].ToString();
+                txtBenMainExt.Text = row["MainExt"].ToString();
+                txtBenSecondLine.Text = row["SecondLine"].ToString();
+                txtBenSecondExt.Text = row["SecondExt"].ToString();
+                txtBenFax.Text = row["Fax"].ToString();
+                txtBenEmail.Text = row["Email"].ToString();
+                txtBenNotes.Text = row["Notes"].ToString();
+            }
+
+            row = LoadPageRow("PropertySales");
+            if (row != null)
+            {
+                dtpSaleDateFiled.Text = row["DateFiled"].ToString();
+                dtpSaleDate.Text = row["SaleDate"].ToString();
+                dtpSaleTime.Text = row["SaleTime"].ToString();
+                txtSaleLocation.Text = row["SaleLocation"].ToString();
+                txtSaleAltLocation.Text = row["AlternateLocation"].ToString();
+                txtSaleResult.Text = row["SaleResult"].ToString();
+                txtSaleAmount.Text = row["SaleAmount"].ToString();
+            }
+
+            row = LoadPageRow("PropertyRepair");
+            if (row != null)
+            {
+                calBoxUCAppliance.Text = row["ApplianceUnitCost"].ToString();
+                calBoxLCAppliance.Text = row["ApplianceLaborCost"].ToString();
+                calBoxUCElectrical.Text = row["ElectricalUnitCost"].ToString();
+                calBoxLCElectrical.Text = row["ElectricallaborCost"].ToString();
+                calBoxUCPlumbing.Text = row["PlumbingUnitCost"].ToString();
+                calBoxLCPlumbing.Text = row["PlumbingLaborCost"].ToString();
+                calBoxUCPainting.Text = row["PaintingUnitCost"].ToString();
+                calBoxLCPainting.Text = row["PaintingLaborCost"].ToString();
+                calBoxUCFencing.Text = row["FencingUnitCost"].ToString();
+                calBoxLCFencing.Text = row["FencingLaborCost"].ToString();
+                calBoxUCFlooring.Text = row["FlooringUnitCost"].ToString();
+                calBoxLCFlooring.Text = row["FlooringLaborCost"].ToString();
+                calBoxUCRoofing.Text = row["RoofingUnitCost"].ToString();
+                calBoxLCRoofing.Text = row["RoofingLaborCost"].ToString();
+                calBoxUCIntWalls.Text = row["IntWallsUnitCost"].ToString();
+                calBoxLCIntWalls.Text = row["IntWallsLaborCost"].ToString();
+                calBoxUCExtWalls.Text = row["ExtWallsUnitCost"].ToString();
+                calBoxLCExtWalls.Text = row["ExtWallsLaborCost"].ToString();
+                calBoxUCDoorWindows.Text = row["DoorWinUnitCost"].ToString();
+                calBoxLCDoorWindows.Text = row["DoorWinLaborCost"].ToString();
+                calBoxUCInsPermit.Text = row["InspectionUnitCost"].ToString();
+                calBoxLCInsPermit.Text = row["InspectionLaborCost"].ToString();
+                calBoxUCMisc.Text = row["MiscUnitCost"].ToString();
+                calBoxLCMisc.Text = row["MiscLaborCost"].ToString();
+            }
+
+            row = LoadPageRow("PropertyBids");
+            if (row != null)
+            {
+                txtBidRepSaleValue.Text = row["RepairedSaleValue"].ToString();
+                txtBidResaleCosts.Text = row["ResaleCosts"].ToString();
+                txtBidRepairCosts.Text = row["RepairCosts"].ToString();
+                txtBidCarrCosts.Text = row["CarryingCosts"].ToString();
+                txtBidNetProceeds.Text = row["NetProceeds"].ToString();
+                txtBidCurrentValuation.Text = row["CurrentValuation"].ToString();
+                txtBidPercentResaleCosts.Text = row["PercentResaleCosts"].ToString();
+                txtBidPropBidSL.Text = row["BidSubjectLoan"].ToString();
+                txtBidPropBidASL.Text = row["ProfitAfterSubjectLoan"].ToString();
+                txtBidPropBidAL.Text = row["BidAllLiens"].ToString();
+                txtBidProfitAL.Text = row["ProfitAfterAllLiens"].ToString();
+                txtBidDebtSubject.Text = row["DebtSubject"].ToString();
+                txtBidDebtJunior.Text = row["DebtJunior"].ToString();
+                txtBidDebtSenior.Text = row["DebtSenior"].ToString();
+                txtBidDebtTotal.Text = row["DebtTotal"].ToString();
+            }
+
+            row = LoadPageRow("PropertyPhotos");
+            if (row != null)
+            {
+                sPhotoMain = row["FrontPhoto"].ToString();
+                sPhotoRear = row["RearPhoto"].ToString();
+                sPhotoSide = row["SidePhoto"].ToString();
+                sPhotoOther = row["OtherPhoto"].ToString();
+                ShowPhoto(frontPhotoPanel, sPhotoMain);
+                ShowPhoto(rearPhotoPanel, sPhotoRear);
+                ShowPhoto(streetPhotoPanel, sPhotoSide);
+                ShowPhoto(otherPhotoPanel, sPhotoOther);
+                txtPhotoFrontComment.Text = row["FrontPhotoComment"].ToString();
+                txtPhotoRearComment.Text = row["RearPhotoComment"].ToString();
+                txtPhotoSideComment.Text = row["SidePhotoComment"].ToString();
+                txtPhotoOtherComment.Text = row["OtherPhotoComment"].ToString();
+                txtPhotoGeneralComments.Text = row["GeneralComments"].ToString();
+            }
+
+            row = LoadPageRow("PropertyCheckList");
+            if (row != null)
+            {
+                newRecordChkBox.Checked = row["NewRecord"].ToString() == "True";
+                liensChkBox.Checked = row["Liens"].ToString() == "True";
+                taxesChkBox.Checked = row["Taxes"].ToString() == "True";
+                insChkBox.Checked = row["Inspected"].ToString() == "True";
+                genInChkBox.Checked = row["GeneralIndex"].ToString() == "True";
+                irsChkBox.Checked = row["IRSLiens"].ToString() == "True";
+                dateVeChkBox.Checked = row["DateVerified"].ToString() == "True";
+                posChkBox.Checked = row["Postponed"].ToString() == "True";
+                banChkBox.Checked = row["Bankruptcy"].ToString() == "True";
+            }
+        }
+
+        /// <summary>
+        /// Shows the picture of that name from the images folder, when it is there.
+        /// </summary>
+        private void ShowPhoto(PictureBox box, string fileName)
+        {
+            string path = Application.StartupPath + "/images/" + fileName;
+            if (fileName != string.Empty && File.Exists(path))
+            {
+                box.Load(path);
+            }
+        }
+
+        /// <summary>
+        /// Lets the user choose a picture, copies it into the images folder, shows it in box and
+        /// returns its file name. A cancelled dialog returns the name of the picture already shown.
+        /// </summary>
+        private string GetPhotoDialog(PictureBox box)
+        {
+            OpenFileDialog dlgPhoto = new OpenFileDialog();
+            dlgPhoto.Filter = "Pictures|*.jpg;*.jpeg;*.png;*.gif;*.bmp|All files|*.*";
+            if (dlgPhoto.ShowDialog() != DialogResult.OK)
+            {
+                return box.ImageLocation == null ? string.Empty : Path.GetFileName(box.ImageLocation);
+            }
+
+            string fileName = Path.GetFileName(dlgPhoto.FileName);
+            string path = Application.StartupPath + "/images/" + fileName;
+            if (Path.GetFullPath(dlgPhoto.FileName) != Path.GetFullPath(path))
+            {
+                File.Copy(dlgPhoto.FileName, path, true);
+            }
+            box.Load(path);
+            return fileName;
+        }
+
+        /// <summary>
+        /// The number in text, or 0 when it is not a number.
+        /// </summary>
+        private double ToNumber(string text)
+        {
+            double value;
+            if (!double.TryParse(text, out value))
+            {
+                value = 0;
+            }
+            return value;
+        }
+
+        /// <summary>
+        /// part as a percentage of whole, or 0 when whole is 0.
+        /// </summary>
+        private string Percent(double part, double whole)
+        {
+            if (whole == 0)
+            {
+                return "0";
+            }
+            return (part / whole * 100).ToString("0.##");
+        }
+
+        /// <summary>
+        /// Each repair line's subtotal is its unit cost plus its labour cost; the grand total is
+        /// the sum of the subtotals.
+        /// </summary>
+        private void OnRepairChange_Calculation()
+        {
+            txtRepairApplianceSubTotal.Text = (calBoxUCAppliance.Value + calBoxLCAppliance.Value).ToString();
+            txtRepairElectricalSubTotal.Text = (calBoxUCElectrical.Value + calBoxLCElectrical.Value).ToString();
+            txtRepairPlumbingSubTotal.Text = (calBoxUCPlumbing.Value + calBoxLCPlumbing.Value).ToString();
+            txtRepairPaintingSubTotal.Text = (calBoxUCPainting.Value + calBoxLCPainting.Value).ToString();
+            txtRepairFencingSubTotal.Text = (calBoxUCFencing.Value + calBoxLCFencing.Value).ToString();
+            txtRepairFlooringSubTotal.Text = (calBoxUCFlooring.Value + calBoxLCFlooring.Value).ToString();
+            txtRepairRoofingSubTotal.Text = (calBoxUCRoofing.Value + calBoxLCRoofing.Value).ToString();
+            txtRepairIntWallsSubTotal.Text = (calBoxUCIntWalls.Value + calBoxLCIntWalls.Value).ToString();
+            txtRepairExtWallsSubTotal.Text = (calBoxUCExtWalls.Value + calBoxLCExtWalls.Value).ToString();
+            txtRepairDoorWindowsSubTotal.Text = (calBoxUCDoorWindows.Value + calBoxLCDoorWindows.Value).ToString();
+            txtRepairInsPermitSubTotal.Text = (calBoxUCInsPermit.Value + calBoxLCInsPermit.Value).ToString();
+            txtRepairMiscSubTotal.Text = (calBoxUCMisc.Value + calBoxLCMisc.Value).ToString();
+
+            txtRepairGrandTotal.Text = (ToNumber(txtRepairApplianceSubTotal.Text) + ToNumber(txtRepairElectricalSubTotal.Text) + ToNumber(txtRepairPlumbingSubTotal.Text)
+                + ToNumber(txtRepairPaintingSubTotal.Text) + ToNumber(txtRepairFencingSubTotal.Text) + ToNumber(txtRepairFlooringSubTotal.Text)
+                + ToNumber(txtRepairRoofingSubTotal.Text) + ToNumber(txtRepairIntWallsSubTotal.Text) + ToNumber(txtRepairExtWallsSubTotal.Text)
+                + ToNumber(txtRepairDoorWindowsSubTotal.Text) + ToNumber(txtRepairInsPermitSubTotal.Text) + ToNumber(txtRepairMiscSubTotal.Text)).ToString();
+        }
+
+        /// <summary>
+        /// Senior totals are the subject senior amount plus the loans of type "Senior"; junior
+        /// totals are the other loans; recorded from the recorded amounts, estimated from the
+        /// estimated ones. Total debts are the estimated totals plus liens, taxes and IRS amounts;
+        /// total value is the valuation less the total debts.
+        /// </summary>
+        private void OnLoanChange_Calculation()
+        {
+            TextBox[] recorded = { txtLoan1, txtLoan2, txtLoan3, txtLoan4 };
+            TextBox[] estimated = { txtLoanEstLoan1, txtLoanEstLoan2, txtLoanEstLoan3, txtLoanEstLoan4 };
+            ComboBox[] types = { cbLoan1Type, cbLoan2Type, cbLoan3Type, cbLoan4Type };
+            double recSenior = ToNumber(txtLoanRecSubSenior.Text);
+            double estSenior = ToNumber(txtLoanEstSubSenior.Text);
+            double recJunior = 0;
+            double estJunior = 0;
+
+            for (int i = 0; i < 4; i++)
+            {
+                if (types[i].Text == "Senior")
+                {
+                    recSenior += ToNumber(recorded[i].Text);
+                    estSenior += ToNumber(estimated[i].Text);
+                }
+                else
+                {
+                    recJunior += ToNumber(recorded[i].Text);
+                    estJunior += ToNumber(estimated[i].Text);
+                }
+            }
+
+            double totalDebts = estSenior + estJunior + ToNumber(txtLoanLiensDue.Text) + ToNumber(txtLoanTaxesDue.Text)
+                + ToNumber(txtLoanIRSSeniorTo.Text) + ToNumber(txtLoanIRSJuniorTo.Text);
+
+            txtLoanRecSeniorTotal.Text = recSenior.ToString();
+            txtLoanRecJuniorTotal.Text = recJunior.ToString();
+            txtLoanEstSeniorTotal.Text = estSenior.ToString();
+            txtLoanEstJuniorTotal.Text = estJunior.ToString();
+            txtLoanTotalDebts.Text = totalDebts.ToString();
+            txtLoanTotalValue.Text = (ToNumber(txtProfileValuation.Text) - totalDebts).ToString();
+        }
+
+        /// <summary>
+        /// Resale costs are the percentage of the repaired sale value; net proceeds are that value
+        /// less resale, repair and carrying costs; each profit is the net proceeds less its bid,
+        /// also shown as a percentage of the sale value. The debts, valuation and repair costs come
+        /// from their pages.
+        /// </summary>
+        private void OnBidChange_Calculation()
+        {
+            double saleValue = ToNumber(txtBidRepSaleValue.Text);
+            double resaleCosts = saleValue * ToNumber(txtBidPercentResaleCosts.Text) / 100;
+            double netProceeds = saleValue - resaleCosts - ToNumber(txtRepairGrandTotal.Text) - ToNumber(txtBidCarrCosts.Text);
+            double profitSubjectLoan = netProceeds - ToNumber(txtBidPropBidSL.Text);
+            double profitAllLiens = netProceeds - ToNumber(txtBidPropBidAL.Text);
+
+            txtBidResaleCosts.Text = resaleCosts.ToString();
+            txtBidRepairCosts.Text = txtRepairGrandTotal.Text;
+            txtBidNetProceeds.Text = netProceeds.ToString();
+            txtBidCurrentValuation.Text = txtProfileValuation.Text;
+            txtBidDebtSubject.Text = txtLoanSubjectNote.Text;
+            txtBidDebtSenior.Text = txtLoanEstSeniorTotal.Text;
+            txtBidDebtJunior.Text = txtLoanEstJuniorTotal.Text;
+            txtBidDebtTotal.Text = txtLoanTotalDebts.Text;
+            txtBidPropBidASL.Text = profitSubjectLoan.ToString();
+            txtBidProfitAL.Text = profitAllLiens.ToString();
+            txtBidPropBidSLPercentSale.Text = Percent(profitSubjectLoan, saleValue);
+            txtBidPropBidALPercentSale.Text = Percent(profitAllLiens, saleValue);
+        }
+
+        /// <summary>
+        /// The trustee's sale amount as a percentage of the principal balance (the debt).
+        /// </summary>
+        private void OnTrusteeChange_Calculation()
+        {
+            txtTrusteeSalePercentDebt.Text = Percent(ToNumber(txtTrusteeSaleAmount.Text), ToNumber(txtTrusteePrincipal.Text));
+        }
+
+        /// <summary>
+        /// The loan page's total debts, and the debt ratio: those debts as a percentage of the
+        /// valuation.
+        /// </summary>
+        private void OnProfileChange_Calculation()
+        {
+            txtProfileTotalDebts.Text = txtLoanTotalDebts.Text;
+            txtProfileDebtRatio.Text = Percent(ToNumber(txtProfileTotalDebts.Text), ToNumber(txtProfileValuation.Text));
+        }
+
+        private void BtnREOProjectionClick(object sender, EventArgs e)
+        {
+            frmREOProjection lREOProjection = new frmREOProjection(txtPropID.Text);
+            lREOProjection.Show();
         }
 
     }

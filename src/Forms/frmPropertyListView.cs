@@ -404,7 +404,7 @@ namespace TorroRio.Forms
 
 
 
-                    string SQL4 = "Delete from PropertyCheckList where PropId = ?";
+                    string SQL4 = "Delete from PropertyREOProjection where PropId = ?";
 
                     DeleteRecords(SQL4, propId);
 

@@ -73,6 +73,7 @@ namespace TorroRio.Forms
             this.txtREOIntRate = new System.Windows.Forms.TextBox();
             this.label207 = new System.Windows.Forms.Label();
             this.txtREOLoan = new System.Windows.Forms.TextBox();
+            this.btnREOSave = new System.Windows.Forms.Button();
             this.grpBoxREONet.SuspendLayout();
             this.grpBoxREOSale.SuspendLayout();
             this.grpBoxREODisposal.SuspendLayout();
@@ -147,6 +148,7 @@ namespace TorroRio.Forms
             this.txtREOLendorOverhead.Size = new System.Drawing.Size(166, 21);
             this.txtREOLendorOverhead.TabIndex = 214;
             this.txtREOLendorOverhead.Tag = false;
+            this.txtREOLendorOverhead.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // label219
             // 
@@ -163,6 +165,7 @@ namespace TorroRio.Forms
             this.txtREOEvictionCosts.Size = new System.Drawing.Size(166, 21);
             this.txtREOEvictionCosts.TabIndex = 212;
             this.txtREOEvictionCosts.Tag = false;
+            this.txtREOEvictionCosts.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // txtREOMiscHoldingCosts
             // 
@@ -171,6 +174,7 @@ namespace TorroRio.Forms
             this.txtREOMiscHoldingCosts.Size = new System.Drawing.Size(166, 21);
             this.txtREOMiscHoldingCosts.TabIndex = 211;
             this.txtREOMiscHoldingCosts.Tag = false;
+            this.txtREOMiscHoldingCosts.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // txtREOHoldingHODues
             // 
@@ -179,6 +183,7 @@ namespace TorroRio.Forms
             this.txtREOHoldingHODues.Size = new System.Drawing.Size(166, 21);
             this.txtREOHoldingHODues.TabIndex = 210;
             this.txtREOHoldingHODues.Tag = false;
+            this.txtREOHoldingHODues.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // label208
             // 
@@ -219,6 +224,7 @@ namespace TorroRio.Forms
             this.txtREOAttorneyFees.Size = new System.Drawing.Size(166, 21);
             this.txtREOAttorneyFees.TabIndex = 203;
             this.txtREOAttorneyFees.Tag = false;
+            this.txtREOAttorneyFees.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // txtREOHoldingIns
             // 
@@ -227,6 +233,7 @@ namespace TorroRio.Forms
             this.txtREOHoldingIns.Size = new System.Drawing.Size(166, 21);
             this.txtREOHoldingIns.TabIndex = 201;
             this.txtREOHoldingIns.Tag = false;
+            this.txtREOHoldingIns.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // label212
             // 
@@ -267,6 +274,7 @@ namespace TorroRio.Forms
             this.txtREOHoldingTaxes.Size = new System.Drawing.Size(166, 21);
             this.txtREOHoldingTaxes.TabIndex = 195;
             this.txtREOHoldingTaxes.Tag = false;
+            this.txtREOHoldingTaxes.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // txtREOSaleTaxDue
             // 
@@ -275,6 +283,7 @@ namespace TorroRio.Forms
             this.txtREOSaleTaxDue.Size = new System.Drawing.Size(166, 21);
             this.txtREOSaleTaxDue.TabIndex = 194;
             this.txtREOSaleTaxDue.Tag = false;
+            this.txtREOSaleTaxDue.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // txtREOIntAccrued
             // 
@@ -283,6 +292,7 @@ namespace TorroRio.Forms
             this.txtREOIntAccrued.Size = new System.Drawing.Size(166, 21);
             this.txtREOIntAccrued.TabIndex = 193;
             this.txtREOIntAccrued.Tag = false;
+            this.txtREOIntAccrued.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // label216
             // 
@@ -299,6 +309,7 @@ namespace TorroRio.Forms
             this.txtREOCommision.Size = new System.Drawing.Size(166, 21);
             this.txtREOCommision.TabIndex = 191;
             this.txtREOCommision.Tag = false;
+            this.txtREOCommision.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // label217
             // 
@@ -315,6 +326,7 @@ namespace TorroRio.Forms
             this.txtREOValuation.Size = new System.Drawing.Size(166, 21);
             this.txtREOValuation.TabIndex = 189;
             this.txtREOValuation.Tag = false;
+            this.txtREOValuation.TextChanged += new System.EventHandler(this.txtREOSale_TextChanged);
             // 
             // grpBoxREODisposal
             // 
@@ -487,11 +499,22 @@ namespace TorroRio.Forms
             this.txtREOLoan.TabIndex = 189;
             this.txtREOLoan.Tag = false;
             // 
+            // btnREOSave
+            // 
+            this.btnREOSave.Location = new System.Drawing.Point(627, 338);
+            this.btnREOSave.Name = "btnREOSave";
+            this.btnREOSave.Size = new System.Drawing.Size(75, 23);
+            this.btnREOSave.TabIndex = 218;
+            this.btnREOSave.Text = "Save";
+            this.btnREOSave.UseVisualStyleBackColor = true;
+            this.btnREOSave.Click += new System.EventHandler(this.BtnREOSaveClick);
+            // 
             // frmREOProjection
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(712, 338);
+            this.ClientSize = new System.Drawing.Size(712, 370);
+            this.Controls.Add(this.btnREOSave);
             this.Controls.Add(this.grpBoxREONet);
             this.Controls.Add(this.grpBoxREOSale);
             this.Controls.Add(this.grpBoxREODisposal);
@@ -553,5 +576,6 @@ namespace TorroRio.Forms
         private System.Windows.Forms.Label label200;
         private System.Windows.Forms.Label lblREONet;
         private System.Windows.Forms.GroupBox grpBoxREONet;
+        private System.Windows.Forms.Button btnREOSave;
     }
 }
