@@ -1110,26 +1110,26 @@ namespace TorroRio.Forms
                 txtLoanPayment.Text = row["Payment"].ToString();
                 txtLoanSubOrdinated.Text = row["Subordinated"].ToString();
                 txtLoanArrearage.Text = row["Arrearage"].ToString();
-                dtpLoanDefaultDate.Text = row["DefaultDate"].ToString();
+                ShowDate(dtpLoanDefaultDate, row["DefaultDate"]);
                 txtLoanReinstateAmount.Text = row["ReinstatementAmount"].ToString();
-                dtpLoanReinstateDate.Text = row["ReinstatementDate"].ToString();
+                ShowDate(dtpLoanReinstateDate, row["ReinstatementDate"]);
                 txtLoanPrincipal.Text = row["PrincipalBalCost"].ToString();
                 txtLoanCommnets.Text = row["LoanComments"].ToString();
                 txtLoanSubjectNote.Text = row["SubjectNoteAmount"].ToString();
                 txtLoanSubjectNoteType.Text = row["SubjectNoteType"].ToString();
-                dtpLoanSubjectNote.Text = row["SubjectNoteDate"].ToString();
+                ShowDate(dtpLoanSubjectNote, row["SubjectNoteDate"]);
                 txtLoan1.Text = row["Loan1Amount"].ToString();
                 cbLoan1Type.Text = row["Loan1Type"].ToString();
-                dtpLoan1.Text = row["Loan1Date"].ToString();
+                ShowDate(dtpLoan1, row["Loan1Date"]);
                 txtLoan2.Text = row["Loan2Amount"].ToString();
                 cbLoan2Type.Text = row["Loan2Type"].ToString();
-                dtpLoan2.Text = row["Loan2Date"].ToString();
+                ShowDate(dtpLoan2, row["Loan2Date"]);
                 txtLoan3.Text = row["Loan3Amount"].ToString();
                 cbLoan3Type.Text = row["Loan3Type"].ToString();
-                dtpLoan3.Text = row["Loan3Date"].ToString();
+                ShowDate(dtpLoan3, row["Loan3Date"]);
                 txtLoan4.Text = row["Loan4Amount"].ToString();
                 cbLoan4Type.Text = row["Loan4Type"].ToString();
-                dtpLoan4.Text = row["Loan4Date"].ToString();
+                ShowDate(dtpLoan4, row["Loan4Date"]);
                 txtLoanEstLoan1.Text = row["Loan1Estimated"].ToString();
                 txtLoanEstLoan2.Text = row["Loan2Estimated"].ToString();
                 txtLoanEstLoan3.Text = row["Loan3Estimated"].ToString();
@@ -1182,8 +1182,8 @@ namespace TorroRio.Forms
                 txtTrusteeNumber.Text = row["TrusteeNumber"].ToString();
                 txtTrusteeLoanNumber.Text = row["LoanNumber"].ToString();
                 txtTrusteeFileNo.Text = row["FileNumber"].ToString();
-                dtpTrusteeDateFiled.Text = row["DateFiled"].ToString();
-                dtpTrusteeSaleDate.Text = row["SaleDate"].ToString();
+                ShowDate(dtpTrusteeDateFiled, row["DateFiled"]);
+                ShowDate(dtpTrusteeSaleDate, row["SaleDate"]);
                 txtTrusteePrincipal.Text = row["PrincipalBalanceCost"].ToString();
                 txtTrusteeSaleAmount.Text = row["SaleAmount"].ToString();
                 txtTrusteeSalePercentDebt.Text = row["SalePercentageDebt"].ToString();
@@ -1212,9 +1212,9 @@ namespace TorroRio.Forms
             row = LoadPageRow("PropertySales");
             if (row != null)
             {
-                dtpSaleDateFiled.Text = row["DateFiled"].ToString();
-                dtpSaleDate.Text = row["SaleDate"].ToString();
-                dtpSaleTime.Text = row["SaleTime"].ToString();
+                ShowDate(dtpSaleDateFiled, row["DateFiled"]);
+                ShowDate(dtpSaleDate, row["SaleDate"]);
+                ShowDate(dtpSaleTime, row["SaleTime"]);
                 txtSaleLocation.Text = row["SaleLocation"].ToString();
                 txtSaleAltLocation.Text = row["AlternateLocation"].ToString();
                 txtSaleResult.Text = row["SaleResult"].ToString();
@@ -1300,6 +1300,17 @@ namespace TorroRio.Forms
                 dateVeChkBox.Checked = row["DateVerified"].ToString() == "True";
                 posChkBox.Checked = row["Postponed"].ToString() == "True";
                 banChkBox.Checked = row["Bankruptcy"].ToString() == "True";
+            }
+        }
+
+        /// <summary>
+        /// Shows a stored date in its picker; an empty column leaves the picker as it is.
+        /// </summary>
+        private void ShowDate(DateTimePicker picker, object value)
+        {
+            if (value is DateTime)
+            {
+                picker.Value = (DateTime)value;
             }
         }
 

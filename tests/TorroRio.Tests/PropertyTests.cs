@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using TorroRio.Classes;
+using TorroRio.Forms;
+using Xunit;
+
+namespace TorroRio.Tests
+{
+    public class PropertyTests
+    {
+        static readonly string[] Tables = { "PropertyMain", "PropertyLoans", "PropertyTrustor", "PropertyTrustee", "PropertyBeneficiary", "PropertySales",
+            "PropertyBids", "PropertyRepair", "PropertyPhotos", "PropertyCheckList", "PropertyREOProjection" };
+
+        static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static void Call(object o, string name, params object[] args)
+        {
+            o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args.Length == 0 ? null : args);
+        }
+
+        static void Text(object o, string name, string text) { Get<Control>(o, name).Text = text; }
+
+        static void EnsureParent()
+        {
+            if (frmParent.m_frmParent == null) new frmParent(true);
+        }
+
+        // Every input's shown value by control name, over all the pages.
+        static Dictionary<string, string> Shown(Control parent, Dictionary<string, string> seen)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if ((c is TextBox || c is ComboBox || c is DateTimePicker) && !c.Name.StartsWith("cbReport")) seen[c.Name] = c.Text;
+                if (c is CheckBox) seen[c.Name] = ((CheckBox)c).Checked.ToString();
+                Shown(c, seen);
+            }
+            return seen;
+        }
+
+        static void Fill(Control parent, ref int n)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                n++;
+                if (c is TextBox && !((TextBox)c).ReadOnly) c.Text = n.ToString();
+                if (c is DateTimePicker) ((DateTimePicker)c).Value = new DateTime(2026, 1, 1).AddDays(n).AddMinutes(n);
+                if (c is CheckBox) ((CheckBox)c).Checked = n % 2 == 0;
+                if (c is ComboBox && ((ComboBox)c).Items.Count > 1) ((ComboBox)c).SelectedIndex = n % 2;
+                Fill(c, ref n);
+            }
+        }
+
+        [Fact]
+        public void ANewPropertySavedReloadsTheSameOnEveryPageAndSitsUnderItsType()
+        {
+            TestDb.Clear(Tables);
+            TestDb.Exec("insert into PropertyMain (PropID, Street, State) values (?, ?, ?)", 4, "Old St", "Nevada");
+            EnsureParent();
+            frmForeclosureProperty f = new frmForeclosureProperty(false, "");
+            Assert.Equal("5", Get<TextBox>(f, "txtPropID").Text);
+            int n = 0;
+            Dialogs.AutoClose(() => Fill(f, ref n));
+            Get<ComboBox>(f, "cbProfileRecordType").Text = "REO";
+            Get<ComboBox>(f, "cbProfileState").Text = "California";
+            Get<ComboBox>(f, "cbProfileCounty").Text = "Sacramento";
+            f.GetType().GetField("sPhotoRear", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "rear.jpg");
+            Dialogs.AutoClose(() => Call(f, "BtnSaveClick", null, EventArgs.Empty));
+            Dictionary<string, string> saved = Shown(f, new Dictionary<string, string>());
+
+            frmForeclosureProperty g = new frmForeclosureProperty(true, "5");
+            Assert.Equal(saved, Shown(g, new Dictionary<string, string>()));
+            Assert.Equal("rear.jpg", Get<string>(g, "sPhotoRear"));
+            foreach (string t in Tables)
+                if (t != "PropertyREOProjection") Assert.Single(TestDb.Query("select * from " + t + " where PropID = 5").Rows);
+
+            Call(g, "BtnSaveClick", null, EventArgs.Empty);
+            Assert.Single(TestDb.Query("select * from PropertyLoans").Rows);
+            TreeNode reo = Find(frmParent.m_frmParent.tv1.Nodes, "REO");
+            Assert.NotNull(Find(reo.Nodes, "California(" + saved["txtProfileStreet"] + ")"));
+        }
+
+        static TreeNode Find(TreeNodeCollection nodes, string text)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Text == text) return node;
+                TreeNode found = Find(node.Nodes, text);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        [Fact]
+        public void EachCalculationGivesItsFigure()
+        {
+            TestDb.Clear("PropertyMain");
+            frmForeclosureProperty f = new frmForeclosureProperty(false, "");
+            Text(f, "calBoxUCAppliance", "100"); Text(f, "calBoxLCAppliance", "50");
+            Text(f, "calBoxUCMisc", "abc"); Text(f, "calBoxLCMisc", "25");
+            Assert.Equal("150", Get<TextBox>(f, "txtRepairApplianceSubTotal").Text);
+            Assert.Equal("175", Get<TextBox>(f, "txtRepairGrandTotal").Text);
+
+            Text(f, "txtProfileValuation", "5000");
+            Text(f, "txtLoanRecSubSenior", "1000"); Text(f, "txtLoanEstSubSenior", "900");
+            Text(f, "cbLoan1Type", "Senior"); Text(f, "txtLoan1", "500"); Text(f, "txtLoanEstLoan1", "400");
+            Text(f, "cbLoan2Type", "Junior"); Text(f, "txtLoan2", "300"); Text(f, "txtLoanEstLoan2", "200");
+            Text(f, "txtLoanLiensDue", "10"); Text(f, "txtLoanTaxesDue", "20"); Text(f, "txtLoanIRSSeniorTo", "30"); Text(f, "txtLoanIRSJuniorTo", "x40");
+            string[] loan = { "txtLoanRecSeniorTotal", "txtLoanRecJuniorTotal", "txtLoanEstSeniorTotal", "txtLoanEstJuniorTotal", "txtLoanTotalDebts", "txtLoanTotalValue" };
+            Assert.Equal(new[] { "1500", "300", "1300", "200", "1560", "3440" }, Array.ConvertAll(loan, s => Get<TextBox>(f, s).Text));
+
+            Text(f, "txtBidRepSaleValue", "10000"); Text(f, "txtBidPercentResaleCosts", "6"); Text(f, "txtBidCarrCosts", "225");
+            Text(f, "txtBidPropBidSL", "4000"); Text(f, "txtBidPropBidAL", "6000");
+            string[] bid = { "txtBidResaleCosts", "txtBidNetProceeds", "txtBidPropBidASL", "txtBidPropBidSLPercentSale", "txtBidProfitAL", "txtBidPropBidALPercentSale" };
+            Assert.Equal(new[] { "600", "9000", "5000", "50", "3000", "30" }, Array.ConvertAll(bid, s => Get<TextBox>(f, s).Text));
+
+            Text(f, "txtTrusteePrincipal", "2000"); Text(f, "txtTrusteeSaleAmount", "1500");
+            Call(f, "OnTrusteeChange_Calculation");
+            Assert.Equal("75", Get<TextBox>(f, "txtTrusteeSalePercentDebt").Text);
+            Call(f, "OnProfileChange_Calculation");
+            Assert.Equal("31.2", Get<TextBox>(f, "txtProfileDebtRatio").Text);
+        }
+
+        [Fact]
+        public void ChoosingAContactTypeListsItsContactsAndEnablesTheReports()
+        {
+            TestDb.Clear("PropertyMain", "ContactsList");
+            TestDb.Exec("insert into ContactsList (ContactID, ContactType, ContactFirmName, ContactName) values (?, ?, ?, ?)", 3, "Brokers", "Acme", "Ann");
+            frmForeclosureProperty f = new frmForeclosureProperty(false, "");
+            Assert.False(Get<Button>(f, "btnReportsBroker").Enabled);
+            Dialogs.AutoClose(() => Get<ComboBox>(f, "cbReportContactType").SelectedItem = clsPublic.CONTACT_TYPE_5);
+            Assert.Equal("3: Acme - Ann", Get<ComboBox>(f, "cbReportContactName").Text);
+            Assert.True(Get<Button>(f, "btnReportsBroker").Enabled);
+        }
+
+        [Fact]
+        public void DeleteRemovesThePropertyFromEveryTable()
+        {
+            TestDb.Clear(Tables);
+            foreach (string t in Tables) TestDb.Exec("insert into " + t + " (PropID) values (?)", 5);
+            TestDb.Exec("insert into PropertyLoans (PropID) values (?)", 6);
+            EnsureParent();
+            frmPropertyListView list = new frmPropertyListView();
+            list.Show();
+            list.frmListView.Items[0].Focused = true;
+            Timer yes = new Timer { Interval = 100 };
+            yes.Tick += delegate
+            {
+                Button b = null;
+                foreach (Form box in Application.OpenForms)
+                    foreach (Control c in box.Controls)
+                        if (box.Modal && c is Button && c.Text.Contains("Yes")) b = (Button)c;
+                if (b != null) b.PerformClick();
+            };
+            yes.Start();
+            Call(list, "btnDeleteProp_Click", null, EventArgs.Empty);
+            yes.Dispose();
+            list.Close();
+            foreach (string t in Tables) Assert.Empty(TestDb.Query("select * from " + t + " where PropID = 5").Rows);
+            Assert.Single(TestDb.Query("select * from PropertyLoans").Rows);
+        }
+
+        [Fact]
+        public void TheREOProjectionKeepsItsFiguresForItsProperty()
+        {
+            TestDb.Clear("PropertyMain", "PropertyREOProjection");
+            frmForeclosureProperty f = new frmForeclosureProperty(false, "");
+            Call(f, "BtnREOProjectionClick", null, EventArgs.Empty);
+            frmREOProjection reo = null;
+            foreach (Form open in Application.OpenForms) if (open is frmREOProjection) reo = (frmREOProjection)open;
+            Text(reo, "txtREOLoan", "90000"); Text(reo, "txtREOValuation", "100000"); Text(reo, "txtREOCommision", "6000");
+            Text(reo, "txtREOEvictionCosts", "1500"); Text(reo, "txtREOLendorOverhead", "500");
+            Assert.Equal("92000", Get<Label>(reo, "lblREONet").Text);
+            Call(reo, "BtnREOSaveClick", null, EventArgs.Empty);
+            Call(reo, "BtnREOSaveClick", null, EventArgs.Empty);
+            reo.Close();
+
+            frmREOProjection again = new frmREOProjection("1");
+            Assert.Equal("90000", Get<TextBox>(again, "txtREOLoan").Text);
+            Assert.Equal("92000", Get<Label>(again, "lblREONet").Text);
+            Assert.Equal("", Get<TextBox>(new frmREOProjection("2"), "txtREOLoan").Text);
+            Assert.Single(TestDb.Query("select * from PropertyREOProjection").Rows);
+        }
+    }
+}
