@@ -4083,7 +4083,7 @@ namespace TorroRio.Forms
             this.Controls.Add(this.btnClose);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmForeclosureProperty";
-            this.Text = "Property";
+            this.Text = "RI Tracker | Property Details";
             this.foreclosureTabControl.ResumeLayout(false);
             this.profileTab.ResumeLayout(false);
             this.profileTab.PerformLayout();
