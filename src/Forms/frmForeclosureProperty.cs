@@ -258,8 +258,9 @@ namespace TorroRio.Forms
         }
 
         /// <summary>
-        /// Returns a new DataSet with the query result under the given table name. It returns null
-        /// when the query throws, so callers must check for null.
+        /// Returns a new DataSet with the query result under the given table name; values bind to
+        /// the query's "?" placeholders by position. It returns null when the query throws, so
+        /// callers must check for null.
         /// </summary>
         public System.Data.DataSet LoadPropertyRecords(string srcSQL, string table, params object[] values)
         {
