@@ -252,7 +252,7 @@ namespace TorroRio.Forms
 			                                      MessageBoxIcon.Hand);
 			if (result == DialogResult.Yes) {
 				try {
-					Schedule s = new DailySchedule(titleLabel.Text,
+					Schedule s = new DailySchedule(scheduleName,
 					                                       		DateTime.Now.AddMinutes(double.Parse(snoozeInterval.Text)));
 					s.OnTrigger += frmCalendar.m_frmCalendar.ScheduleCallBack;
 					Scheduler.AddSchedule(s);
