@@ -130,7 +130,6 @@ namespace TorroRio.Forms
             // 
             // calEvents
             // 
-            this.calEvents.CalendarDimensions = new System.Drawing.Size(1, 2);
             this.calEvents.Location = new System.Drawing.Point(9, 9);
             this.calEvents.MaxSelectionCount = 1;
             this.calEvents.Name = "calEvents";
@@ -239,7 +238,6 @@ namespace TorroRio.Forms
             this.Controls.Add(this.statusStrip1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmCalendar";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RI Tracker | Calendar";
             this.Load += new System.EventHandler(this.frmCalendar_Load);
             this.statusStrip1.ResumeLayout(false);

@@ -174,7 +174,6 @@ namespace TorroRio.Forms
             this.Controls.Add(this.statusStrip1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmRemindersMain";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RI Tracker | Reminders";
             this.Load += new System.EventHandler(this.frmRemindersMain_Load);
             this.statusStrip1.ResumeLayout(false);
