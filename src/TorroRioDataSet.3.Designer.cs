@@ -17,9 +17,6 @@ namespace TorroRio {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class PropertyRepairDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
