@@ -248,6 +248,7 @@ namespace TorroRio.Forms
 			da7.Fill(ds, "PropertyTrustee");
 			da8.Fill(ds, "PropertyTrustor");
 			da9.Fill(ds, "PropertyBeneficiary");
+			da10.Fill(ds, "PropertySales");
 			da11.Fill(ds, "PropertyBids");
 			da12.Fill(ds, "PropertyRepair");
 			// SyncStartClick looks this table up by name, so this name must not change.
