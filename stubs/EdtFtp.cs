@@ -54,9 +54,7 @@ namespace EnterpriseDT.Net.Ftp
 
         public void Connect()
         {
-            using (FtpWebResponse response = (FtpWebResponse)Request("", WebRequestMethods.Ftp.PrintWorkingDirectory).GetResponse())
-            {
-            }
+            Request("", WebRequestMethods.Ftp.PrintWorkingDirectory).GetResponse().Close();
             connected = true;
         }
 
