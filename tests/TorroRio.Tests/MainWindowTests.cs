@@ -139,6 +139,7 @@ namespace TorroRio.Tests
         {
             string ini = Application.StartupPath + "/config.ini";
             string kept = System.IO.File.ReadAllText(ini);
+            string path = Environment.GetEnvironmentVariable("PATH");
             try
             {
                 using (frmParent p = UI.Start())
@@ -146,16 +147,22 @@ namespace TorroRio.Tests
                     UI.Click(p, "reportGenerationToolStripMenuItem");
                     Form prefs = Application.OpenForms.Cast<Form>().First(f => f is frmReportPrefs);
                     UI.Get<TextBox>(prefs, "txtCompanyName").Text = "Acme Bids";
-                    UI.Get<TextBox>(prefs, "txtFax").Text = "555-0101";
+                    UI.Get<TextBox>(prefs, "txtStreet").Text = "9 Pine St";
+                    UI.Get<TextBox>(prefs, "txtCity").Text = "Reno";
                     UI.Click(prefs, "btnSave");
                     Assert.True(prefs.IsDisposed);
                 }
-                aejw.cIni read = new aejw.cIni(ini);
-                Assert.Equal("Acme Bids", read.ReadValue("REPORT", "CompanyName", ""));
-                Assert.Equal("555-0101", read.ReadValue("REPORT", "Fax", ""));
+                // No viewer: the report only lands in the temp folder.
+                Environment.SetEnvironmentVariable("PATH", "/nonexistent");
+                new clsPDF(ini).GenReqPDFReport("HEADER ONLY", "", new string[0]);
+                System.Diagnostics.Process pdf = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("/usr/bin/pdftotext", System.IO.Path.GetTempPath() + "TorroRio.pdf -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = pdf.StandardOutput.ReadToEnd();
+                Assert.Contains("ACME BIDS", text);
+                Assert.Contains("9 Pine St, Reno", text);
             }
             finally
             {
+                Environment.SetEnvironmentVariable("PATH", path);
                 System.IO.File.WriteAllText(ini, kept);
             }
         }
