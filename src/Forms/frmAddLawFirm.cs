@@ -486,7 +486,6 @@ namespace TorroRio.Forms
             this.Controls.Add(this.lblType);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmAddLawFirm";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RI Tracker | Contact";
             this.ResumeLayout(false);
             this.PerformLayout();

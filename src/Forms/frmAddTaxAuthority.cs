@@ -627,7 +627,6 @@ namespace TorroRio.Forms
             this.Controls.Add(this.lblName);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmAddTaxAuthority";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RI Tracker | Tax Authority";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -487,7 +487,6 @@ namespace TorroRio.Forms
             this.Controls.Add(this.frmListView);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frmLawFirms";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RI Tracker | Contacts";
             this.Load += new System.EventHandler(this.frmLawFirms_Load);
             this.statusStrip1.ResumeLayout(false);

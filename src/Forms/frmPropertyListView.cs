@@ -1429,7 +1429,6 @@ namespace TorroRio.Forms
 
             this.Name = "frmPropertyListView";
 
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 
             this.Text = "RI Tracker | Property";
 

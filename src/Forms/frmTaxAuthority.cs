@@ -742,7 +742,6 @@ namespace TorroRio.Forms
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "frmTaxAuthority";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "RI Tracker | Tax Authority";
             this.Load += new System.EventHandler(this.frmTaxAuthority_Load);
             this.statusStrip1.ResumeLayout(false);

@@ -131,6 +131,8 @@ namespace TorroRio.Tests
             {
                 UI.Select(p, "Tax Authorities");
                 Assert.Equal("Washoe Treasurer", UI.Top<frmTaxAuthority>(p).lstView.Items[0].SubItems[1].Text);
+                // The hosted list sits in the panel's corner, where the panel shows it.
+                Assert.Equal(System.Drawing.Point.Empty, UI.Top<frmTaxAuthority>(p).Location);
             }
         }
 
