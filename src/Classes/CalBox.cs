@@ -15,15 +15,7 @@ namespace TorroRio.Classes
 
         public double Value
         {
-            get
-            {
-                double value;
-                if (!double.TryParse(Text, out value))
-                {
-                    value = 0;
-                }
-                return value;
-            }
+            get { return clsMethod.ToNumber(Text); }
         }
 
         protected override void OnTextChanged(EventArgs e)

@@ -81,6 +81,19 @@ namespace TorroRio.Classes
             return lst;
         }
 
+        /// <summary>
+        /// The number in text, or 0 when it is not a number.
+        /// </summary>
+        public static double ToNumber(string text)
+        {
+            double value;
+            if (!double.TryParse(text, out value))
+            {
+                value = 0;
+            }
+            return value;
+        }
+
         public static List<string> LoadContactNames(string type)
         {
             List<string> lst = new List<string>();

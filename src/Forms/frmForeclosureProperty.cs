@@ -1351,19 +1351,6 @@ namespace TorroRio.Forms
         }
 
         /// <summary>
-        /// The number in text, or 0 when it is not a number.
-        /// </summary>
-        private double ToNumber(string text)
-        {
-            double value;
-            if (!double.TryParse(text, out value))
-            {
-                value = 0;
-            }
-            return value;
-        }
-
-        /// <summary>
         /// part as a percentage of whole, or 0 when whole is 0.
         /// </summary>
         private string Percent(double part, double whole)
@@ -1394,10 +1381,10 @@ namespace TorroRio.Forms
             txtRepairInsPermitSubTotal.Text = (calBoxUCInsPermit.Value + calBoxLCInsPermit.Value).ToString();
             txtRepairMiscSubTotal.Text = (calBoxUCMisc.Value + calBoxLCMisc.Value).ToString();
 
-            txtRepairGrandTotal.Text = (ToNumber(txtRepairApplianceSubTotal.Text) + ToNumber(txtRepairElectricalSubTotal.Text) + ToNumber(txtRepairPlumbingSubTotal.Text)
-                + ToNumber(txtRepairPaintingSubTotal.Text) + ToNumber(txtRepairFencingSubTotal.Text) + ToNumber(txtRepairFlooringSubTotal.Text)
-                + ToNumber(txtRepairRoofingSubTotal.Text) + ToNumber(txtRepairIntWallsSubTotal.Text) + ToNumber(txtRepairExtWallsSubTotal.Text)
-                + ToNumber(txtRepairDoorWindowsSubTotal.Text) + ToNumber(txtRepairInsPermitSubTotal.Text) + ToNumber(txtRepairMiscSubTotal.Text)).ToString();
+            txtRepairGrandTotal.Text = (clsMethod.ToNumber(txtRepairApplianceSubTotal.Text) + clsMethod.ToNumber(txtRepairElectricalSubTotal.Text) + clsMethod.ToNumber(txtRepairPlumbingSubTotal.Text)
+                + clsMethod.ToNumber(txtRepairPaintingSubTotal.Text) + clsMethod.ToNumber(txtRepairFencingSubTotal.Text) + clsMethod.ToNumber(txtRepairFlooringSubTotal.Text)
+                + clsMethod.ToNumber(txtRepairRoofingSubTotal.Text) + clsMethod.ToNumber(txtRepairIntWallsSubTotal.Text) + clsMethod.ToNumber(txtRepairExtWallsSubTotal.Text)
+                + clsMethod.ToNumber(txtRepairDoorWindowsSubTotal.Text) + clsMethod.ToNumber(txtRepairInsPermitSubTotal.Text) + clsMethod.ToNumber(txtRepairMiscSubTotal.Text)).ToString();
         }
 
         /// <summary>
@@ -1411,8 +1398,8 @@ namespace TorroRio.Forms
             TextBox[] recorded = { txtLoan1, txtLoan2, txtLoan3, txtLoan4 };
             TextBox[] estimated = { txtLoanEstLoan1, txtLoanEstLoan2, txtLoanEstLoan3, txtLoanEstLoan4 };
             ComboBox[] types = { cbLoan1Type, cbLoan2Type, cbLoan3Type, cbLoan4Type };
-            double recSenior = ToNumber(txtLoanRecSubSenior.Text);
-            double estSenior = ToNumber(txtLoanEstSubSenior.Text);
+            double recSenior = clsMethod.ToNumber(txtLoanRecSubSenior.Text);
+            double estSenior = clsMethod.ToNumber(txtLoanEstSubSenior.Text);
             double recJunior = 0;
             double estJunior = 0;
 
@@ -1420,25 +1407,25 @@ namespace TorroRio.Forms
             {
                 if (types[i].Text == "Senior")
                 {
-                    recSenior += ToNumber(recorded[i].Text);
-                    estSenior += ToNumber(estimated[i].Text);
+                    recSenior += clsMethod.ToNumber(recorded[i].Text);
+                    estSenior += clsMethod.ToNumber(estimated[i].Text);
                 }
                 else
                 {
-                    recJunior += ToNumber(recorded[i].Text);
-                    estJunior += ToNumber(estimated[i].Text);
+                    recJunior += clsMethod.ToNumber(recorded[i].Text);
+                    estJunior += clsMethod.ToNumber(estimated[i].Text);
                 }
             }
 
-            double totalDebts = estSenior + estJunior + ToNumber(txtLoanLiensDue.Text) + ToNumber(txtLoanTaxesDue.Text)
-                + ToNumber(txtLoanIRSSeniorTo.Text) + ToNumber(txtLoanIRSJuniorTo.Text);
+            double totalDebts = estSenior + estJunior + clsMethod.ToNumber(txtLoanLiensDue.Text) + clsMethod.ToNumber(txtLoanTaxesDue.Text)
+                + clsMethod.ToNumber(txtLoanIRSSeniorTo.Text) + clsMethod.ToNumber(txtLoanIRSJuniorTo.Text);
 
             txtLoanRecSeniorTotal.Text = recSenior.ToString();
             txtLoanRecJuniorTotal.Text = recJunior.ToString();
             txtLoanEstSeniorTotal.Text = estSenior.ToString();
             txtLoanEstJuniorTotal.Text = estJunior.ToString();
             txtLoanTotalDebts.Text = totalDebts.ToString();
-            txtLoanTotalValue.Text = (ToNumber(txtProfileValuation.Text) - totalDebts).ToString();
+            txtLoanTotalValue.Text = (clsMethod.ToNumber(txtProfileValuation.Text) - totalDebts).ToString();
         }
 
         /// <summary>
@@ -1449,11 +1436,11 @@ namespace TorroRio.Forms
         /// </summary>
         private void OnBidChange_Calculation()
         {
-            double saleValue = ToNumber(txtBidRepSaleValue.Text);
-            double resaleCosts = saleValue * ToNumber(txtBidPercentResaleCosts.Text) / 100;
-            double netProceeds = saleValue - resaleCosts - ToNumber(txtRepairGrandTotal.Text) - ToNumber(txtBidCarrCosts.Text);
-            double profitSubjectLoan = netProceeds - ToNumber(txtBidPropBidSL.Text);
-            double profitAllLiens = netProceeds - ToNumber(txtBidPropBidAL.Text);
+            double saleValue = clsMethod.ToNumber(txtBidRepSaleValue.Text);
+            double resaleCosts = saleValue * clsMethod.ToNumber(txtBidPercentResaleCosts.Text) / 100;
+            double netProceeds = saleValue - resaleCosts - clsMethod.ToNumber(txtRepairGrandTotal.Text) - clsMethod.ToNumber(txtBidCarrCosts.Text);
+            double profitSubjectLoan = netProceeds - clsMethod.ToNumber(txtBidPropBidSL.Text);
+            double profitAllLiens = netProceeds - clsMethod.ToNumber(txtBidPropBidAL.Text);
 
             txtBidResaleCosts.Text = resaleCosts.ToString();
             txtBidRepairCosts.Text = txtRepairGrandTotal.Text;
@@ -1474,7 +1461,7 @@ namespace TorroRio.Forms
         /// </summary>
         private void OnTrusteeChange_Calculation()
         {
-            txtTrusteeSalePercentDebt.Text = Percent(ToNumber(txtTrusteeSaleAmount.Text), ToNumber(txtTrusteePrincipal.Text));
+            txtTrusteeSalePercentDebt.Text = Percent(clsMethod.ToNumber(txtTrusteeSaleAmount.Text), clsMethod.ToNumber(txtTrusteePrincipal.Text));
         }
 
         /// <summary>
@@ -1484,7 +1471,7 @@ namespace TorroRio.Forms
         private void OnProfileChange_Calculation()
         {
             txtProfileTotalDebts.Text = txtLoanTotalDebts.Text;
-            txtProfileDebtRatio.Text = Percent(ToNumber(txtProfileTotalDebts.Text), ToNumber(txtProfileValuation.Text));
+            txtProfileDebtRatio.Text = Percent(clsMethod.ToNumber(txtProfileTotalDebts.Text), clsMethod.ToNumber(txtProfileValuation.Text));
         }
 
         private void BtnREOProjectionClick(object sender, EventArgs e)

@@ -58,20 +58,10 @@ namespace TorroRio.Forms
         /// </summary>
         private void txtREOSale_TextChanged(object sender, EventArgs e)
         {
-            double net = ToNumber(txtREOValuation.Text) - ToNumber(txtREOCommision.Text) - ToNumber(txtREOIntAccrued.Text) - ToNumber(txtREOSaleTaxDue.Text)
-                - ToNumber(txtREOHoldingTaxes.Text) - ToNumber(txtREOHoldingIns.Text) - ToNumber(txtREOAttorneyFees.Text) - ToNumber(txtREOHoldingHODues.Text)
-                - ToNumber(txtREOMiscHoldingCosts.Text) - ToNumber(txtREOEvictionCosts.Text) - ToNumber(txtREOLendorOverhead.Text);
+            double net = clsMethod.ToNumber(txtREOValuation.Text) - clsMethod.ToNumber(txtREOCommision.Text) - clsMethod.ToNumber(txtREOIntAccrued.Text) - clsMethod.ToNumber(txtREOSaleTaxDue.Text)
+                - clsMethod.ToNumber(txtREOHoldingTaxes.Text) - clsMethod.ToNumber(txtREOHoldingIns.Text) - clsMethod.ToNumber(txtREOAttorneyFees.Text) - clsMethod.ToNumber(txtREOHoldingHODues.Text)
+                - clsMethod.ToNumber(txtREOMiscHoldingCosts.Text) - clsMethod.ToNumber(txtREOEvictionCosts.Text) - clsMethod.ToNumber(txtREOLendorOverhead.Text);
             lblREONet.Text = net.ToString();
-        }
-
-        private double ToNumber(string text)
-        {
-            double value;
-            if (!double.TryParse(text, out value))
-            {
-                value = 0;
-            }
-            return value;
         }
 
         /// <summary>
