@@ -88,7 +88,7 @@ namespace TorroRio.Tests
         {
             Environment.SetEnvironmentVariable("PATH", viewerDir + "/none");
             TestDb.Clear("PropertySales", "PropertyMain", "PropertyBids", "PropertyTrustee");
-            TestDb.Exec("insert into PropertyMain (PropID, Street, City, RecordType, MapCode) values (?, ?, ?, ?, ?)", 1, "9 Oak Ave", "Sparks", "NOS", "M-77");
+            TestDb.Exec("insert into PropertyMain (PropID, Street, City, State, RecordType, MapCode) values (?, ?, ?, ?, ?, ?)", 1, "9 Oak Ave", "Sparks", "Nevada", "NOS", "M-77");
             TestDb.Exec("insert into PropertyMain (PropID, Street, City) values (?, ?, ?)", 2, "3 Gone Rd", "Elko");
             TestDb.Exec("insert into PropertyBids (PropID, DebtTotal, BidSubjectLoan) values (?, ?, ?)", 1, "120000", "95000");
             TestDb.Exec("insert into PropertyTrustee (PropID, MainPhone, TrusteeFileNumber) values (?, ?, ?)", 1, "555-0101", "TF-42");

@@ -1,6 +1,5 @@
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Linq;
 using System.Windows.Forms;
 using TorroRio.Forms;
 using Xunit;
@@ -20,22 +19,13 @@ namespace TorroRio.Tests
 
             // While the preview is open, render its document again through a preview controller.
             PreviewPageInfo[] pages = null;
-            Timer timer = new Timer { Interval = 10 };
-            timer.Tick += delegate
+            Dialogs.AutoClose(() => UI.Press(p, "printToolStripMenuItem"), delegate (Form dialog)
             {
-                PrintPreviewDialog dialog = Application.OpenForms.OfType<PrintPreviewDialog>().FirstOrDefault();
-                if (dialog == null)
-                    return;
-                timer.Stop();
                 PreviewPrintController preview = new PreviewPrintController();
-                dialog.Document.PrintController = preview;
-                dialog.Document.Print();
+                ((PrintPreviewDialog)dialog).Document.PrintController = preview;
+                ((PrintPreviewDialog)dialog).Document.Print();
                 pages = preview.GetPreviewPageInfo();
-            };
-            // Started inside the action: under Mono a timer started before the last one that
-            // AutoClose disposed does not tick.
-            Dialogs.AutoClose(() => { timer.Start(); UI.Press(p, "printToolStripMenuItem"); });
-            timer.Dispose();
+            });
             p.Close();
 
             // Count the LightYellow column name cells down each page, just inside the right edge
