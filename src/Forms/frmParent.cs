@@ -1043,7 +1043,7 @@ namespace TorroRio.Forms
             }
             else if (this.wsFullPanel.Visible)
             {
-                if (this.wsFullPanel.Controls[0] != null)
+                if (this.wsFullPanel.Controls.Count != 0)
                 {
                     Form workspaceForm = (Form)this.wsFullPanel.Controls[0];
                     try
@@ -1093,7 +1093,7 @@ namespace TorroRio.Forms
             }
             else if (this.wsTopPanel.Visible)
             {
-                if (this.wsTopPanel.Controls[0] != null)
+                if (this.wsTopPanel.Controls.Count != 0)
                 {
                     try
                     {

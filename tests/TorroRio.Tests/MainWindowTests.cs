@@ -137,6 +137,17 @@ namespace TorroRio.Tests
         }
 
         [Fact]
+        public void PrintWithNothingInThePanelDoesNothing()
+        {
+            using (frmParent p = UI.Start())
+            {
+                p.tcWorkspace.SelectedTab = p.tpWorkspace;
+                p.wsTopPanel.Controls.Clear();
+                UI.Click(p, "printToolStripMenuItem");
+            }
+        }
+
+        [Fact]
         public void ReportSettingsSavesWhatClsPdfReads()
         {
             string ini = Application.StartupPath + "/config.ini";
