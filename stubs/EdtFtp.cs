@@ -65,10 +65,6 @@ namespace EnterpriseDT.Net.Ftp
 
         public void UploadFile(string localPath, string remoteFile)
         {
-            if (!connected)
-            {
-                throw new InvalidOperationException("The FTP client has not yet connected to the server.");
-            }
             using (FileStream source = File.OpenRead(localPath))
             {
                 FtpWebRequest request = Request(remoteFile, WebRequestMethods.Ftp.UploadFile);

@@ -155,6 +155,10 @@ namespace FormPrinting
                             g.DrawRectangle(pen, r.X, r.Y + size.Height, r.Width, r.Height - size.Height);
                             Text(g, i.Text, font, new RectangleF(r.X + 6, r.Y, 0, 0), unit);
                             break;
+                        case Kind.Label:
+                            // A label's text is not wrapped or cut at its width: bold is wider.
+                            Text(g, i.Text, font, new RectangleF(r.X, r.Y, 0, 0), unit);
+                            break;
                         case Kind.Heading:
                             Text(g, i.Text, font, r, unit);
                             g.DrawLine(pen, r.X, r.Bottom - 2, r.Right, r.Bottom - 2);

@@ -22,7 +22,7 @@ namespace System.Data.OleDb
         public OleDbException(string message, Exception inner) : base(message, inner) { }
     }
 
-    public class OleDbConnection : IDisposable
+    public class OleDbConnection
     {
         internal readonly SqliteConnection sqlite;
 
@@ -51,14 +51,12 @@ namespace System.Data.OleDb
         }
 
         public void Close() { sqlite.Close(); }
-
-        public void Dispose() { sqlite.Dispose(); }
     }
 
+    // Bound by position: the name is not used.
     public class OleDbParameter
     {
-        public OleDbParameter(string name, OleDbType type) { ParameterName = name; }
-        public string ParameterName { get; set; }
+        public OleDbParameter(string name, OleDbType type) { }
         public object Value { get; set; }
     }
 
@@ -74,7 +72,6 @@ namespace System.Data.OleDb
 
     public class OleDbCommand : IDisposable
     {
-        public OleDbCommand() { }
         public OleDbCommand(string commandText, OleDbConnection connection)
         {
             CommandText = commandText;

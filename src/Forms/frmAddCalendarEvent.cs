@@ -1,10 +1,7 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using TorroRio.Classes;
-using EventScheduler;
 
 namespace TorroRio.Forms
 {
@@ -43,15 +40,8 @@ namespace TorroRio.Forms
                 objCMD.Dispose();
                 clsPublic.objConn.Close();
 
-                OleDbDataAdapter objDataAdapter = new OleDbDataAdapter("select max(EventID) from CalendarEvents", clsPublic.objConn);
-                DataSet objDS = new DataSet();
-                objDataAdapter.Fill(objDS, "CalendarEvents");
-                int intEventID = (int)objDS.Tables["CalendarEvents"].Rows[0][0];
-
-                // frmReminderPopup shows the part of the name after the first ']'.
-                Schedule s = new DailySchedule("[" + intEventID + "]" + txtEventTitle.Text, dtpStartDateTime.Value);
-                s.OnTrigger += frmCalendar.m_frmCalendar.ScheduleCallBack;
-                Scheduler.AddSchedule(s);
+                // The calendar schedules every coming event, this one among them.
+                frmCalendar.m_frmCalendar.ScheduleCalendarEvents();
 
                 frmRemindersMain.m_frmRemindersMain.LoadReminders();
                 this.Close();

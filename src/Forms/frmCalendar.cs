@@ -68,7 +68,7 @@ namespace TorroRio.Forms
 
         // Each coming event is scheduled under "[EventID]EventTitle"; frmReminderPopup shows the
         // part after the first ']'.
-        private void ScheduleCalendarEvents()
+        public void ScheduleCalendarEvents()
         {
             OleDbDataAdapter objDataAdapter = new OleDbDataAdapter("select * from CalendarEvents where StartDateTime >= ?", clsPublic.objConn);
             objDataAdapter.SelectCommand.Parameters.AddWithValue("?", DateTime.Now);

@@ -1429,7 +1429,6 @@ namespace TorroRio.Forms
 
             this.Name = "frmPropertyListView";
 
-
             this.Text = "RI Tracker | Property";
 
             this.Load += new System.EventHandler(this.frmPropertyListView_Load);

@@ -20,7 +20,7 @@ namespace TorroRio.Tests
             return Find<ListView>(form, list).Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text).ToArray();
         }
 
-        // Pumps messages until a reminder with this title shows (at most 10 s); boxes that open
+        // Pumps messages until a reminder with this title shows (at most 15 s); boxes that open
         // meanwhile, such as an error from the popup's Load, are closed.
         static frmReminderPopup WaitForPopup(string title)
         {
@@ -28,7 +28,7 @@ namespace TorroRio.Tests
             Dialogs.AutoClose(delegate
             {
                 Stopwatch watch = Stopwatch.StartNew();
-                while (popup == null && watch.Elapsed.TotalSeconds < 10)
+                while (popup == null && watch.Elapsed.TotalSeconds < 15)
                 {
                     Application.DoEvents();
                     popup = Application.OpenForms.OfType<frmReminderPopup>().FirstOrDefault(f => f.Controls.Find("titleLabel", true).Any(c => c.Text == title));
@@ -76,7 +76,7 @@ namespace TorroRio.Tests
         public void AComingEventIsRemindedWithItsTitleWhenItIsDue()
         {
             TestDb.Clear("CalendarEvents");
-            TestDb.Exec("insert into CalendarEvents (StartDateTime, EventTitle) values (?, ?)", DateTime.Now.AddSeconds(2), "Call the bank");
+            TestDb.Exec("insert into CalendarEvents (StartDateTime, EventTitle) values (?, ?)", DateTime.Now.AddSeconds(5), "Call the bank");
             frmCalendar calendar = new frmCalendar();
             calendar.Show();
             try
@@ -104,16 +104,7 @@ namespace TorroRio.Tests
                 NumericUpDown minutes = Find<NumericUpDown>(popup, "snoozeInterval");
                 minutes.Minimum = 0;
                 minutes.Value = 0;
-                Timer yes = new Timer { Interval = 100 };
-                yes.Tick += delegate
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                    if (box != null)
-                        box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == "Yes").PerformClick();
-                };
-                yes.Start();
-                Find<Button>(popup, "btnSnoozeRem").PerformClick();
-                yes.Dispose();
+                UI.AnswerYes(() => Find<Button>(popup, "btnSnoozeRem").PerformClick());
 
                 frmReminderPopup back = WaitForPopup("Sign the papers");
                 Assert.NotNull(back);

@@ -57,7 +57,7 @@ namespace TorroRio.Tests
         }
 
         [Fact]
-        public void TypeNodesListTheirContactsAndAContactNodeOpensItAlone()
+        public void TypeNodesListTheirContactsAndAContactNodeOpensItAloneForDelete()
         {
             TestDb.Clear("ContactsList");
             TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Brokers", "Ann Lee");
@@ -72,6 +72,11 @@ namespace TorroRio.Tests
                 ListView lv = UI.Top<frmLawFirms>(p).lstView;
                 Assert.Single(lv.Items.Cast<ListViewItem>());
                 Assert.Equal("Cy Fox", lv.Items[0].SubItems[3].Text);
+
+                lv.Items[0].Focused = true;
+                UI.AnswerYes(() => UI.Press(UI.Top<frmLawFirms>(p), "btnDeleteLawFirm"));
+                Assert.Equal(new object[] { "Ann Lee", "Bob Roe" }, TestDb.Query("select ContactName from ContactsList order by ContactName").Rows.Cast<DataRow>().Select(r => r[0]));
+                Assert.Equal(new[] { "Ann Lee" }, UI.Children(p, "Contacts List", "Brokers"));
             }
         }
     }

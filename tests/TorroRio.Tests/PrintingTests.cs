@@ -3,7 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
+using TorroRio.Forms;
 using Xunit;
 
 namespace TorroRio.Tests
@@ -14,21 +14,19 @@ namespace TorroRio.Tests
         const string PdfFolder = "/var/spool/cups-pdf/ANONYMOUS";
 
         [Fact]
-        public void FormPrintingSendsTheLabelsAndTextsToThePrinter()
+        public void AnEntryFormPrintsItsLabelsAndTexts()
         {
             HashSet<string> before = new HashSet<string>(Directory.GetFiles(PdfFolder, "*.pdf"));
-            using (Form form = new Form())
+            using (frmParent p = UI.Start())
             {
-                form.Controls.Add(new Label { Text = "Owner Name", Left = 10, Top = 10, Width = 120 });
-                form.Controls.Add(new TextBox { Text = "Jane Roe", Left = 140, Top = 10, Width = 200 });
-                FormPrinting.FormPrinting fp = new FormPrinting.FormPrinting(form);
-                fp.LabelInBold = true;
-                fp.Print();
+                UI.Click(p, "taxAuthorityToolStripMenuItem");
+                UI.Top<frmAddTaxAuthority>(p).txtName.Text = "Washoe Treasurer";
+                UI.Click(p, "printToolStripMenuItem");
             }
 
             string text = NewPdfText(before);
-            Assert.Contains("Owner Name", text);
-            Assert.Contains("Jane Roe", text);
+            Assert.Contains("Street", text);
+            Assert.Contains("Washoe Treasurer", text);
         }
 
         // cups-pdf writes the job's PDF a moment after Print returns: wait for a new file that

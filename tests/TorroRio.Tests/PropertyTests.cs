@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using TorroRio.Classes;
@@ -13,22 +14,12 @@ namespace TorroRio.Tests
         static readonly string[] Tables = { "PropertyMain", "PropertyLoans", "PropertyTrustor", "PropertyTrustee", "PropertyBeneficiary", "PropertySales",
             "PropertyBids", "PropertyRepair", "PropertyPhotos", "PropertyCheckList", "PropertyREOProjection" };
 
-        static T Get<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
-        }
-
         static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, args.Length == 0 ? null : args);
         }
 
-        static void Text(object o, string name, string text) { Get<Control>(o, name).Text = text; }
-
-        static void EnsureParent()
-        {
-            if (frmParent.m_frmParent == null) new frmParent(true);
-        }
+        static void Text(object o, string name, string text) { UI.Get<Control>(o, name).Text = text; }
 
         // Every input's shown value by control name, over all the pages.
         static Dictionary<string, string> Shown(Control parent, Dictionary<string, string> seen)
@@ -60,39 +51,29 @@ namespace TorroRio.Tests
         {
             TestDb.Clear(Tables);
             TestDb.Exec("insert into PropertyMain (PropID, Street, State) values (?, ?, ?)", 4, "Old St", "Nevada");
-            EnsureParent();
-            frmForeclosureProperty f = new frmForeclosureProperty(false, "");
-            Assert.Equal("5", Get<TextBox>(f, "txtPropID").Text);
-            int n = 0;
-            Dialogs.AutoClose(() => Fill(f, ref n));
-            Get<ComboBox>(f, "cbProfileRecordType").Text = "REO";
-            Get<ComboBox>(f, "cbProfileState").Text = "California";
-            Get<ComboBox>(f, "cbProfileCounty").Text = "Sacramento";
-            f.GetType().GetField("sPhotoRear", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "rear.jpg");
-            Dialogs.AutoClose(() => Call(f, "BtnSaveClick", null, EventArgs.Empty));
-            Dictionary<string, string> saved = Shown(f, new Dictionary<string, string>());
-
-            frmForeclosureProperty g = new frmForeclosureProperty(true, "5");
-            Assert.Equal(saved, Shown(g, new Dictionary<string, string>()));
-            Assert.Equal("rear.jpg", Get<string>(g, "sPhotoRear"));
-            foreach (string t in Tables)
-                if (t != "PropertyREOProjection") Assert.Single(TestDb.Query("select * from " + t + " where PropID = 5").Rows);
-
-            Call(g, "BtnSaveClick", null, EventArgs.Empty);
-            Assert.Single(TestDb.Query("select * from PropertyLoans").Rows);
-            TreeNode reo = Find(frmParent.m_frmParent.tv1.Nodes, "REO");
-            Assert.NotNull(Find(reo.Nodes, "California(" + saved["txtProfileStreet"] + ")"));
-        }
-
-        static TreeNode Find(TreeNodeCollection nodes, string text)
-        {
-            foreach (TreeNode node in nodes)
+            using (frmParent p = UI.Start())
             {
-                if (node.Text == text) return node;
-                TreeNode found = Find(node.Nodes, text);
-                if (found != null) return found;
+                frmForeclosureProperty f = new frmForeclosureProperty(false, "");
+                Assert.Equal("5", UI.Get<TextBox>(f, "txtPropID").Text);
+                int n = 0;
+                Dialogs.AutoClose(() => Fill(f, ref n));
+                UI.Get<ComboBox>(f, "cbProfileRecordType").Text = "REO";
+                UI.Get<ComboBox>(f, "cbProfileState").Text = "California";
+                UI.Get<ComboBox>(f, "cbProfileCounty").Text = "Sacramento";
+                f.GetType().GetField("sPhotoRear", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, "rear.jpg");
+                Dialogs.AutoClose(() => Call(f, "BtnSaveClick", null, EventArgs.Empty));
+                Dictionary<string, string> saved = Shown(f, new Dictionary<string, string>());
+
+                frmForeclosureProperty g = new frmForeclosureProperty(true, "5");
+                Assert.Equal(saved, Shown(g, new Dictionary<string, string>()));
+                Assert.Equal("rear.jpg", UI.Get<string>(g, "sPhotoRear"));
+                foreach (string t in Tables)
+                    if (t != "PropertyREOProjection") Assert.Single(TestDb.Query("select * from " + t + " where PropID = 5").Rows);
+
+                Assert.Empty(Dialogs.AutoClose(() => Call(g, "BtnSaveClick", null, EventArgs.Empty)));
+                Assert.Single(TestDb.Query("select * from PropertyLoans").Rows);
+                Assert.Contains("California(" + saved["txtProfileStreet"] + ")", UI.Children(p, "Property List", "REO"));
             }
-            return null;
         }
 
         [Fact]
@@ -102,8 +83,8 @@ namespace TorroRio.Tests
             frmForeclosureProperty f = new frmForeclosureProperty(false, "");
             Text(f, "calBoxUCAppliance", "100"); Text(f, "calBoxLCAppliance", "50");
             Text(f, "calBoxUCMisc", "abc"); Text(f, "calBoxLCMisc", "25");
-            Assert.Equal("150", Get<TextBox>(f, "txtRepairApplianceSubTotal").Text);
-            Assert.Equal("175", Get<TextBox>(f, "txtRepairGrandTotal").Text);
+            Assert.Equal("150", UI.Get<TextBox>(f, "txtRepairApplianceSubTotal").Text);
+            Assert.Equal("175", UI.Get<TextBox>(f, "txtRepairGrandTotal").Text);
 
             Text(f, "txtProfileValuation", "5000");
             Text(f, "txtLoanRecSubSenior", "1000"); Text(f, "txtLoanEstSubSenior", "900");
@@ -111,18 +92,18 @@ namespace TorroRio.Tests
             Text(f, "cbLoan2Type", "Junior"); Text(f, "txtLoan2", "300"); Text(f, "txtLoanEstLoan2", "200");
             Text(f, "txtLoanLiensDue", "10"); Text(f, "txtLoanTaxesDue", "20"); Text(f, "txtLoanIRSSeniorTo", "30"); Text(f, "txtLoanIRSJuniorTo", "x40");
             string[] loan = { "txtLoanRecSeniorTotal", "txtLoanRecJuniorTotal", "txtLoanEstSeniorTotal", "txtLoanEstJuniorTotal", "txtLoanTotalDebts", "txtLoanTotalValue" };
-            Assert.Equal(new[] { "1500", "300", "1300", "200", "1560", "3440" }, Array.ConvertAll(loan, s => Get<TextBox>(f, s).Text));
+            Assert.Equal(new[] { "1500", "300", "1300", "200", "1560", "3440" }, Array.ConvertAll(loan, s => UI.Get<TextBox>(f, s).Text));
 
             Text(f, "txtBidRepSaleValue", "10000"); Text(f, "txtBidPercentResaleCosts", "6"); Text(f, "txtBidCarrCosts", "225");
             Text(f, "txtBidPropBidSL", "4000"); Text(f, "txtBidPropBidAL", "6000");
             string[] bid = { "txtBidResaleCosts", "txtBidNetProceeds", "txtBidPropBidASL", "txtBidPropBidSLPercentSale", "txtBidProfitAL", "txtBidPropBidALPercentSale" };
-            Assert.Equal(new[] { "600", "9000", "5000", "50", "3000", "30" }, Array.ConvertAll(bid, s => Get<TextBox>(f, s).Text));
+            Assert.Equal(new[] { "600", "9000", "5000", "50", "3000", "30" }, Array.ConvertAll(bid, s => UI.Get<TextBox>(f, s).Text));
 
             Text(f, "txtTrusteePrincipal", "2000"); Text(f, "txtTrusteeSaleAmount", "1500");
             Call(f, "OnTrusteeChange_Calculation");
-            Assert.Equal("75", Get<TextBox>(f, "txtTrusteeSalePercentDebt").Text);
+            Assert.Equal("75", UI.Get<TextBox>(f, "txtTrusteeSalePercentDebt").Text);
             Call(f, "OnProfileChange_Calculation");
-            Assert.Equal("31.2", Get<TextBox>(f, "txtProfileDebtRatio").Text);
+            Assert.Equal("31.2", UI.Get<TextBox>(f, "txtProfileDebtRatio").Text);
         }
 
         [Fact]
@@ -130,11 +111,12 @@ namespace TorroRio.Tests
         {
             TestDb.Clear("PropertyMain", "ContactsList");
             TestDb.Exec("insert into ContactsList (ContactID, ContactType, ContactFirmName, ContactName) values (?, ?, ?, ?)", 3, "Brokers", "Acme", "Ann");
+            TestDb.Exec("insert into ContactsList (ContactID, ContactType, ContactFirmName, ContactName) values (?, ?, ?, ?)", 4, "Attorneys", "Law & Co", "Bob");
             frmForeclosureProperty f = new frmForeclosureProperty(false, "");
-            Assert.False(Get<Button>(f, "btnReportsBroker").Enabled);
-            Dialogs.AutoClose(() => Get<ComboBox>(f, "cbReportContactType").SelectedItem = clsPublic.CONTACT_TYPE_5);
-            Assert.Equal("3: Acme - Ann", Get<ComboBox>(f, "cbReportContactName").Text);
-            Assert.True(Get<Button>(f, "btnReportsBroker").Enabled);
+            Assert.False(UI.Get<Button>(f, "btnReportsBroker").Enabled);
+            Dialogs.AutoClose(() => UI.Get<ComboBox>(f, "cbReportContactType").SelectedItem = clsPublic.CONTACT_TYPE_5);
+            Assert.Equal(new object[] { "3: Acme - Ann" }, ((System.Collections.IList)UI.Get<ComboBox>(f, "cbReportContactName").DataSource).Cast<object>());
+            Assert.True(UI.Get<Button>(f, "btnReportsBroker").Enabled);
         }
 
         [Fact]
@@ -143,23 +125,14 @@ namespace TorroRio.Tests
             TestDb.Clear(Tables);
             foreach (string t in Tables) TestDb.Exec("insert into " + t + " (PropID) values (?)", 5);
             TestDb.Exec("insert into PropertyLoans (PropID) values (?)", 6);
-            EnsureParent();
-            frmPropertyListView list = new frmPropertyListView();
-            list.Show();
-            list.frmListView.Items[0].Focused = true;
-            Timer yes = new Timer { Interval = 100 };
-            yes.Tick += delegate
+            using (frmParent p = UI.Start())
             {
-                Button b = null;
-                foreach (Form box in Application.OpenForms)
-                    foreach (Control c in box.Controls)
-                        if (box.Modal && c is Button && c.Text.Contains("Yes")) b = (Button)c;
-                if (b != null) b.PerformClick();
-            };
-            yes.Start();
-            Call(list, "btnDeleteProp_Click", null, EventArgs.Empty);
-            yes.Dispose();
-            list.Close();
+                frmPropertyListView list = new frmPropertyListView();
+                list.Show();
+                list.frmListView.Items[0].Focused = true;
+                UI.AnswerYes(() => Call(list, "btnDeleteProp_Click", null, EventArgs.Empty));
+                list.Close();
+            }
             foreach (string t in Tables) Assert.Empty(TestDb.Query("select * from " + t + " where PropID = 5").Rows);
             Assert.Single(TestDb.Query("select * from PropertyLoans").Rows);
         }
@@ -174,15 +147,15 @@ namespace TorroRio.Tests
             foreach (Form open in Application.OpenForms) if (open is frmREOProjection) reo = (frmREOProjection)open;
             Text(reo, "txtREOLoan", "90000"); Text(reo, "txtREOValuation", "100000"); Text(reo, "txtREOCommision", "6000");
             Text(reo, "txtREOEvictionCosts", "1500"); Text(reo, "txtREOLendorOverhead", "500");
-            Assert.Equal("92000", Get<Label>(reo, "lblREONet").Text);
-            Call(reo, "BtnREOSaveClick", null, EventArgs.Empty);
-            Call(reo, "BtnREOSaveClick", null, EventArgs.Empty);
+            Assert.Equal("92000", UI.Get<Label>(reo, "lblREONet").Text);
+            Assert.Empty(Dialogs.AutoClose(() => Call(reo, "BtnREOSaveClick", null, EventArgs.Empty)));
+            Assert.Empty(Dialogs.AutoClose(() => Call(reo, "BtnREOSaveClick", null, EventArgs.Empty)));
             reo.Close();
 
             frmREOProjection again = new frmREOProjection("1");
-            Assert.Equal("90000", Get<TextBox>(again, "txtREOLoan").Text);
-            Assert.Equal("92000", Get<Label>(again, "lblREONet").Text);
-            Assert.Equal("", Get<TextBox>(new frmREOProjection("2"), "txtREOLoan").Text);
+            Assert.Equal("90000", UI.Get<TextBox>(again, "txtREOLoan").Text);
+            Assert.Equal("92000", UI.Get<Label>(again, "lblREONet").Text);
+            Assert.Equal("", UI.Get<TextBox>(new frmREOProjection("2"), "txtREOLoan").Text);
             Assert.Single(TestDb.Query("select * from PropertyREOProjection").Rows);
         }
     }
