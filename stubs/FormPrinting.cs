@@ -70,6 +70,23 @@ namespace FormPrinting
                     Add(Kind.Label, r, c.Text, LabelInBold ? new Font(c.Font, FontStyle.Bold) : c.Font, false);
                 else if (c is ButtonBase)
                     continue;
+                else if (c is ListView)
+                {
+                    // The column headers, then a row for each item, as long as the list needs.
+                    ListView list = (ListView)c;
+                    float row = c.Font.Height + 4;
+                    for (int k = 0; k <= list.Items.Count; k++)
+                    {
+                        float left = r.X;
+                        for (int col = 0; col < list.Columns.Count; col++)
+                        {
+                            string text = k == 0 ? list.Columns[col].Text : col < list.Items[k - 1].SubItems.Count ? list.Items[k - 1].SubItems[col].Text : "";
+                            Add(Kind.Text, new RectangleF(left, top + k * row, list.Columns[col].Width, row), text, k == 0 ? new Font(c.Font, FontStyle.Bold) : c.Font, false);
+                            left += list.Columns[col].Width;
+                        }
+                    }
+                    extra = Math.Max(0, (list.Items.Count + 1) * row - c.Height);
+                }
                 else if (c is TabControl)
                 {
                     float pageY = top;
