@@ -72,20 +72,38 @@ namespace FormPrinting
                     continue;
                 else if (c is ListView)
                 {
-                    // The column headers, then a row for each item, as long as the list needs.
+                    // The column headers, then a row for each item, as long as the list needs; a
+                    // row is as tall as its text wrapped within its columns.
                     ListView list = (ListView)c;
-                    float row = c.Font.Height + 4;
-                    for (int k = 0; k <= list.Items.Count; k++)
-                    {
-                        float left = r.X;
-                        for (int col = 0; col < list.Columns.Count; col++)
+                    float rowTop = top;
+                    using (Graphics measure = Graphics.FromImage(new Bitmap(1, 1)))
+                        for (int k = 0; k <= list.Items.Count; k++)
                         {
-                            string text = k == 0 ? list.Columns[col].Text : col < list.Items[k - 1].SubItems.Count ? list.Items[k - 1].SubItems[col].Text : "";
-                            Add(Kind.Text, new RectangleF(left, top + k * row, list.Columns[col].Width, row), text, k == 0 ? new Font(c.Font, FontStyle.Bold) : c.Font, false);
-                            left += list.Columns[col].Width;
+                            Font font = k == 0 ? new Font(c.Font, FontStyle.Bold) : c.Font;
+                            string[] texts = list.Columns.Cast<ColumnHeader>().Select(h => k == 0 ? h.Text : h.Index < list.Items[k - 1].SubItems.Count ? list.Items[k - 1].SubItems[h.Index].Text : "").ToArray();
+                            float row = Math.Max(c.Font.Height, list.Columns.Cast<ColumnHeader>().Select(h => measure.MeasureString(texts[h.Index], font, h.Width).Height).DefaultIfEmpty(0).Max()) + 4;
+                            float left = r.X;
+                            foreach (ColumnHeader h in list.Columns)
+                            {
+                                Add(Kind.Text, new RectangleF(left, rowTop, h.Width, row), texts[h.Index], font, false);
+                                left += h.Width;
+                            }
+                            rowTop += row;
                         }
-                    }
-                    extra = Math.Max(0, (list.Items.Count + 1) * row - c.Height);
+                    extra = Math.Max(0, rowTop - top - c.Height);
+                }
+                else if (c is ListBox)
+                {
+                    // Each item on its line, a checked list box's with its check mark; the box
+                    // grows to hold them all.
+                    ListBox list = (ListBox)c;
+                    CheckedListBox checks = c as CheckedListBox;
+                    r.Height = Math.Max(r.Height, list.Items.Count * list.ItemHeight + 4);
+                    Add(Kind.Box, r, "", c.Font, false);
+                    for (int k = 0; k < list.Items.Count; k++)
+                        Add(checks != null ? Kind.Check : Kind.Text, new RectangleF(r.X + 2, r.Y + 2 + k * list.ItemHeight, r.Width - 4, list.ItemHeight),
+                            list.GetItemText(list.Items[k]), c.Font, checks != null && checks.GetItemChecked(k));
+                    extra = r.Height - c.Height;
                 }
                 else if (c is TabControl)
                 {
@@ -148,7 +166,7 @@ namespace FormPrinting
             {
                 Item i = items[next];
                 RectangleF r = new RectangleF(m.Left + i.Bounds.X * scale, m.Top + (i.Bounds.Y - pageTop) * scale, i.Bounds.Width * scale, i.Bounds.Height * scale);
-                using (Font font = new Font(i.Font.FontFamily, i.Font.SizeInPoints * scale * 0.96f, i.Font.Style, GraphicsUnit.Point))
+                using (Font font = new Font(i.Font.FontFamily, i.Font.SizeInPoints * scale * 0.96f * (unit < 1 ? 0.75f : 1), i.Font.Style, GraphicsUnit.Point))
                 {
                     switch (i.Kind)
                     {
@@ -191,9 +209,9 @@ namespace FormPrinting
             e.HasMorePages = next < items.Count;
         }
 
-        // Mono's printer graphics place text in points (72 an inch) whatever the page unit, and
-        // drop text laid out in a rectangle unless clipping is off; its preview places text as it
-        // places lines.
+        // Mono's printer graphics place text in points (72 an inch) whatever the page unit, size
+        // a font as if a point were a pixel (96 an inch), and drop text laid out in a rectangle
+        // unless clipping is off; its preview places text as it places lines.
         private static float TextUnit(object sender)
         {
             return Type.GetType("Mono.Runtime") != null && !((PrintDocument)sender).PrintController.IsPreview ? 0.72f : 1f;

@@ -1312,6 +1312,9 @@ namespace TorroRio.Forms
             if (value is DateTime)
             {
                 picker.Value = (DateTime)value;
+                // Under Mono a picker's Text is "" until its handle exists, and the loans page's
+                // save and the reports read Text: the handle keeps the loaded date on a page never shown.
+                IntPtr handle = picker.Handle;
             }
         }
 

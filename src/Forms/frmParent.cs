@@ -1016,6 +1016,7 @@ namespace TorroRio.Forms
         /// </summary>
         private void toolStripCalendar_Click(object sender, System.EventArgs e)
         {
+            tcWorkspace.SelectedTab = tpWorkspace;
             wsFullPanel.Controls.Clear();
             wsFullPanel.Visible = true;
 

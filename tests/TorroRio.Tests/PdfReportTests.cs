@@ -40,7 +40,7 @@ namespace TorroRio.Tests
             Environment.SetEnvironmentVariable("PATH", path);
         }
 
-        static string Run(string file, string args)
+        internal static string Run(string file, string args)
         {
             ProcessStartInfo psi = new ProcessStartInfo(file, args) { UseShellExecute = false, RedirectStandardOutput = true };
             using (Process p = Process.Start(psi))

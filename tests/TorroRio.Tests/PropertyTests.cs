@@ -39,7 +39,8 @@ namespace TorroRio.Tests
             {
                 n++;
                 if (c is TextBox && !((TextBox)c).ReadOnly) c.Text = n.ToString();
-                if (c is DateTimePicker) ((DateTimePicker)c).Value = new DateTime(2026, 1, 1).AddDays(n).AddMinutes(n);
+                // Each page is filled in view, where a picker's handle, and so its Text, exists.
+                if (c is DateTimePicker && c.Handle != IntPtr.Zero) ((DateTimePicker)c).Value = new DateTime(2026, 1, 1).AddDays(n).AddMinutes(n);
                 if (c is CheckBox) ((CheckBox)c).Checked = n % 2 == 0;
                 if (c is ComboBox && ((ComboBox)c).Items.Count > 1) ((ComboBox)c).SelectedIndex = n % 2;
                 Fill(c, ref n);
@@ -74,6 +75,30 @@ namespace TorroRio.Tests
                 Assert.Single(TestDb.Query("select * from PropertyLoans").Rows);
                 Assert.Contains("California(" + saved["txtProfileStreet"] + ")", UI.Children(p, "Property List", "REO"));
             }
+        }
+
+        [Fact]
+        public void AReopenedPropertyKeepsItsLoanDatesAndReportsThemUnseen()
+        {
+            TestDb.Clear(Tables);
+            TestDb.Clear("ContactsList");
+            TestDb.Exec("insert into ContactsList (ContactID, ContactType, ContactFirmName, ContactName) values (?, ?, ?, ?)", 2, clsPublic.CONTACT_TYPE_4, "Deed Co", "Tia");
+            TestDb.Exec("insert into PropertyMain (PropID, Street, State, RecordType) values (?, ?, ?, ?)", 1, "12 Oak St", "Nevada", "NOS");
+            object[] dates = Enumerable.Range(1, 7).Select(i => (object)new DateTime(2025, 3, i)).ToArray();
+            TestDb.Exec("insert into PropertyLoans (PropID, DefaultDate, ReinstatementDate, SubjectNoteDate, Loan1Date, Loan2Date, Loan3Date, Loan4Date) values (1, ?, ?, ?, ?, ?, ?, ?)", dates);
+            using (frmParent p = UI.Start())
+            {
+                UI.Select(p, "Property List", "NOS", "Nevada(12 Oak St)");
+                frmForeclosureProperty f = (frmForeclosureProperty)p.wsFullPanel.Controls[0];
+                UI.Get<TabControl>(f, "foreclosureTabControl").SelectedTab = UI.Get<TabPage>(f, "reportsTab");
+                Dialogs.AutoClose(() => UI.Get<ComboBox>(f, "cbReportContactType").SelectedItem = clsPublic.CONTACT_TYPE_4);
+                UI.Click(f, "btnReportsTitleCompany");
+                string text = PdfReportTests.Run("/usr/bin/pdftotext", System.IO.Path.GetTempPath() + "TorroRio.pdf -");
+                Assert.Contains(((DateTime)dates[2]).ToShortDateString(), text);
+                Assert.Contains(((DateTime)dates[3]).ToShortDateString(), text);
+                UI.Click(f, "btnSave");
+            }
+            Assert.Equal(dates, TestDb.Query("select DefaultDate, ReinstatementDate, SubjectNoteDate, Loan1Date, Loan2Date, Loan3Date, Loan4Date from PropertyLoans").Rows[0].ItemArray);
         }
 
         [Fact]
