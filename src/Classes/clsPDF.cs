@@ -791,11 +791,9 @@ namespace TorroRio.Classes
 				tlmColValue.Add(new RepString(fp,"Planned Bids"));
 				tlmColAddress.Add(new RepString(fp,"List of Latest Foreclosure Properties"));
  
-				// The date is written into the SQL text between # signs, which is the date-literal
-				// form used by Jet/Access SQL. It uses the short date format of the current
-				// culture.
-				sqlObjSales = LoadQueryRecords("select * from PropertySales where SaleDate >= #" + 
-					DateTime.Now.ToShortDateString() + "#","PropertySales");
+				// Today's date goes in as a parameter, so no culture's date format is read back
+				// as SQL.
+				sqlObjSales = LoadQueryRecords("select * from PropertySales where SaleDate >= ?", "PropertySales", DateTime.Today);
 
 				if(sqlObjSales != null && sqlObjSales.Tables[0].Rows.Count > 0)
 				{
@@ -812,7 +810,9 @@ namespace TorroRio.Classes
 						sqlObjPropMain = LoadQueryRecords("select * from PropertyMain where PropID = ?", "PropertyMain", strPropID);
 
 						// Each related table contributes only its first row. If no row is found,
-						// the variables keep the values they already had.
+						// its fields print empty, not the previous sale's values.
+						strStreet = strCity = strState = strCounty = strZip = strRecordType = strValuation = strMapCode = "";
+						strDebtsTotal = strRepairTotal = strBidTotal = strTrusteePhone = strTrusteeFile = "";
 						if(sqlObjPropMain != null && sqlObjPropMain.Tables[0].Rows.Count > 0)
 						{
 							strStreet = sqlObjPropMain.Tables["PropertyMain"].Rows[0]["Street"] as string;
@@ -853,9 +853,9 @@ namespace TorroRio.Classes
 						tlmColumns.NewRow(); 
 						tlmColValue.Add(new RepString(fp,"Sale Date And Time"));
 						// SaleDate and SaleTime come back from ToString and are parsed again. A
-						// DBNull column gives "", and DateTime.Parse then throws FormatException,
-						// which stops the whole report.
-						tlmColAddress.Add(new RepString(fp,DateTime.Parse(strSaleDate).ToShortDateString() + " @ " + DateTime.Parse(strSaleTime).ToShortTimeString()));
+						// DBNull column gives "", which prints as it is.
+						DateTime dtSale;
+						tlmColAddress.Add(new RepString(fp,(DateTime.TryParse(strSaleDate, out dtSale) ? dtSale.ToShortDateString() : strSaleDate) + " @ " + (DateTime.TryParse(strSaleTime, out dtSale) ? dtSale.ToShortTimeString() : strSaleTime)));
 
 						tlmColValue.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,255,255));
 						tlmColAddress.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,255,255));

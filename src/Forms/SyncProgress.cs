@@ -209,6 +209,7 @@ namespace TorroRio.Forms
 				} // end if
 				ftpUp.serverDisconnect();
 			} catch (Exception ex) {
+				status.Finish();
 				ftpStatusLabel.Text = "Status: Sync Failed " + ex.Message;
 			}
 			// Reached on success, failure and exception alike, so Close is always re-enabled.

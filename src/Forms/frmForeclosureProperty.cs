@@ -147,10 +147,11 @@ namespace TorroRio.Forms
         {
             System.Data.OleDb.OleDbDataAdapter objOleDBDA = null;
             int fSaveFlag = 0;
+            System.Data.DataSet objDS = null;
 
             try
             {
-                System.Data.DataSet objDS = new System.Data.DataSet();
+                objDS = new System.Data.DataSet();
                 objOleDBDA = new System.Data.OleDb.OleDbDataAdapter(SQL, clsPublic.objConn);
                 if (values != null)
                 {
@@ -265,10 +266,11 @@ namespace TorroRio.Forms
         public System.Data.DataSet LoadPropertyRecords(string srcSQL, string table, params object[] values)
         {
             System.Data.OleDb.OleDbDataAdapter objOleDBDA = null;
+            System.Data.DataSet objDS = null;
 
             try
             {
-                System.Data.DataSet objDS = new System.Data.DataSet();
+                objDS = new System.Data.DataSet();
                 objOleDBDA = new System.Data.OleDb.OleDbDataAdapter(srcSQL, clsPublic.objConn);
                 foreach (object value in values)
                 {
@@ -597,6 +599,11 @@ namespace TorroRio.Forms
                 string strPath = Application.StartupPath + @"\webpage\NotConnected.html";
                 mapBrowser.Navigate(new Uri(strPath));
             }
+            finally
+            {
+                if (lWebResponse != null)
+                    lWebResponse.Close();
+            }
         }
 
         /// <summary>
@@ -629,11 +636,9 @@ namespace TorroRio.Forms
                         if (lWebResponse.StatusCode.ToString().Equals("OK"))
                         {
                             string page = objcIni.ReadValue("MAP", "MapPage", "");
-                            // UrlEncode is applied to the whole query string, so "=" and "&" are
-                            // encoded too. For example, "street=1 Main&state=CA" becomes
-                            // "street%3d1+Main%26state%3dCA", so the page receives it as one
-                            // encoded value.
-                            string uri = page + "?" + HttpUtility.UrlEncode("street=" + street + "&state=" + state + "&city=" + city + "&zip=" + zip);
+                            // Each value is encoded on its own, so the page receives street,
+                            // state, city and zip as separate parameters.
+                            string uri = page + "?street=" + HttpUtility.UrlEncode(street) + "&state=" + HttpUtility.UrlEncode(state) + "&city=" + HttpUtility.UrlEncode(city) + "&zip=" + HttpUtility.UrlEncode(zip);
                             // An empty MapPage value gives a relative string that the Uri
                             // constructor rejects. That lands in the catch and shows the
                             // NotConnected page.
@@ -646,6 +651,11 @@ namespace TorroRio.Forms
                         excError.ToString();
                         string strPath = Application.StartupPath + @"\webpage\NotConnected.html";
                         mapBrowser.Navigate(new Uri(strPath));
+                    }
+                    finally
+                    {
+                                if (lWebResponse != null)
+                            lWebResponse.Close();
                     }
                 }
             }
@@ -679,9 +689,8 @@ namespace TorroRio.Forms
                         if (lWebResponse.StatusCode.ToString().Equals("OK"))
                         {
                             string page = objcIni.ReadValue("CMA", "CMAPage", "");
-                            // The whole query is encoded as one value, the same way as in
-                            // RenderMapBrowser.
-                            string uri = page + @"?" + HttpUtility.UrlEncode("street=" + street + "&state=" + state + "&city=" + city + "&zip=" + zip);
+                            // The values are encoded the same way as in RenderMapBrowser.
+                            string uri = page + "?street=" + HttpUtility.UrlEncode(street) + "&state=" + HttpUtility.UrlEncode(state) + "&city=" + HttpUtility.UrlEncode(city) + "&zip=" + HttpUtility.UrlEncode(zip);
                             compsBrowser.Navigate(new Uri(uri));
                         }
                     }
@@ -691,6 +700,11 @@ namespace TorroRio.Forms
                         excError.ToString();
                         string strPath = Application.StartupPath + @"\webpage\NotConnected.html";
                         compsBrowser.Navigate(new Uri(strPath));
+                    }
+                    finally
+                    {
+                                if (lWebResponse != null)
+                            lWebResponse.Close();
                     }
                 }
             }

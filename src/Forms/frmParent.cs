@@ -47,10 +47,11 @@ namespace TorroRio.Forms
             // offline page. GetResponse throws a WebException on timeout, name lookup failure or
             // an error status, which sends control to the catch. A success status other than OK
             // leaves the browser where it is.
+            HttpWebResponse response = null;
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.google.com");
-                HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                response = (HttpWebResponse)request.GetResponse();
                 if (response.StatusCode.ToString().Equals("OK"))
                 {
                     // The page comes from the HomePage key in the HOME section of config.ini. If
@@ -67,6 +68,11 @@ namespace TorroRio.Forms
                 string offlinePage = System.Windows.Forms.Application.StartupPath + "\\webpage\\offline.html";
 
                 mainBrowser.Navigate(new Uri(offlinePage));
+            }
+            finally
+            {
+                if (response != null)
+                    response.Close();
             }
 
         }
@@ -212,10 +218,11 @@ namespace TorroRio.Forms
                     tpMap.Text = "RI Tracker Help";
                     tcWorkspace.SelectedTab = tpMap;
 
+                    HttpWebResponse response = null;
                     try
                     {
                         HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.google.com");
-                        HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                        response = (HttpWebResponse)request.GetResponse();
                         if (response.StatusCode.ToString().Equals("OK"))
                         {
                             string helpPage = ini.ReadValue("HELP", "HelpPage", "");
@@ -228,6 +235,11 @@ namespace TorroRio.Forms
                         string OfflinePage = System.Windows.Forms.Application.StartupPath + "\\webpage\\NotConnected.html";
 
                         mainBrowser.Navigate(new Uri(OfflinePage));
+                    }
+                    finally
+                    {
+                        if (response != null)
+                            response.Close();
                     }
                 }
             }
@@ -250,10 +262,11 @@ namespace TorroRio.Forms
                     tpMap.Text = "RI Tracker Help";
                     tcWorkspace.SelectedTab = tpMap;
 
+                    HttpWebResponse response = null;
                     try
                     {
                         HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.google.com");
-                        HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                        response = (HttpWebResponse)request.GetResponse();
                         if (response.StatusCode.ToString().Equals("OK"))
                         {
                             string helpPage = ini.ReadValue("HELP", "HelpPage", "");
@@ -265,6 +278,11 @@ namespace TorroRio.Forms
                         string HelpPage = ex.ToString();
                         string OfflinePage = System.Windows.Forms.Application.StartupPath + "\\webpage\\NotConnected.html";
                         mainBrowser.Navigate(new Uri(OfflinePage));
+                    }
+                    finally
+                    {
+                        if (response != null)
+                            response.Close();
                     }
 
                 }
@@ -301,12 +319,13 @@ namespace TorroRio.Forms
             }
             try
             {
-                // FullPath joins node texts with this separator, and every check below is a
-                // substring test over that whole path. The checks are not exclusive. Each branch
-                // whose text appears anywhere in the path runs, top to bottom, and a later branch
-                // replaces what an earlier one put in the panels. For example, a contact node
-                // gives "Contacts List.<type>.<name>": the full contact list loads first, then the
-                // type branch clears it and loads the single record.
+                // FullPath joins node texts with this separator, and every check below but the
+                // record types' is a substring test over that whole path; those match from the
+                // root, so a name holding "NOD", "NOS" or "REO" opens no property. The checks are
+                // not exclusive. Each branch whose text appears in the path runs, top to bottom,
+                // and a later branch replaces what an earlier one put in the panels. For example,
+                // a contact node gives "Contacts List.<type>.<name>": the full contact list loads
+                // first, then the type branch clears it and loads the single record.
                 this.tv1.PathSeparator = ".";
                 // Tab 0 is tpMap and tab 1 is tpWorkspace, in the order the designer adds them.
                 // Selecting any node first returns to the browser tab, and branches that need the
@@ -560,7 +579,7 @@ namespace TorroRio.Forms
                 // nonzero PropID opens the record in the full-height panel, and 0 only clears the
                 // top panel. Because "Property List" also matches these paths, the full list loads
                 // first and is then replaced.
-                if (tv1.SelectedNode.FullPath.Contains("NOD"))
+                if (tv1.SelectedNode.FullPath.StartsWith("Property List.NOD"))
                 {
                     int index = 0;
 
@@ -579,7 +598,7 @@ namespace TorroRio.Forms
                         ForeclosureListViewLoad("select * from PropertyMain where RecordType = 'NOD'");
                     }
                 }
-                if (tv1.SelectedNode.FullPath.Contains("NOS"))
+                if (tv1.SelectedNode.FullPath.StartsWith("Property List.NOS"))
                 {
                     int index = 0;
 
@@ -599,7 +618,7 @@ namespace TorroRio.Forms
                         ForeclosureListViewLoad("select * from PropertyMain where RecordType = 'NOS'");
                     }
                 }
-                if (tv1.SelectedNode.FullPath.Contains("REO"))
+                if (tv1.SelectedNode.FullPath.StartsWith("Property List.REO"))
                 {
                     int index = 0;
 
@@ -638,10 +657,11 @@ namespace TorroRio.Forms
                     wsTopPanel.Controls.Clear();
                     if (urlVar != string.Empty)
                     {
+                        HttpWebResponse response = null;
                         try
                         {
                             HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.google.com");
-                            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+                            response = (HttpWebResponse)request.GetResponse();
                             if (response.StatusCode.ToString().Equals("OK"))
                             {
                                 string inifile = System.Windows.Forms.Application.StartupPath + "/config.ini";
@@ -657,6 +677,11 @@ namespace TorroRio.Forms
                             string remememberpasswords = ex.ToString();
                             MessageBox.Show("You are currently OFFLINE. Please connect to the internet and try again", "RI Tracker", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
+                        }
+                        finally
+                        {
+                            if (response != null)
+                                response.Close();
                         }
                     }
                 } 

@@ -612,12 +612,11 @@ namespace TorroRio.Forms
 
 
 
-                                // UrlEncode escapes the whole string, the '=' and '&' separators
-                                // included, so "street=1 Main&city=X" is sent as the single token
-                                // "street%3d1+Main%26city%3dX". SubItems 2 to 5 are the Street,
-                                // City, State and Zip columns, in the order the designer adds
-                                // them.
-                                string strQuery = strURL + "?" + System.Web.HttpUtility.UrlEncode("street=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[2].Text + "&city=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[3].Text + "&state=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[4].Text + "&zip=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[5].Text);
+                                // Each value is encoded on its own, so the page receives street,
+                                // city, state and zip as separate parameters. SubItems 2 to 5 are
+                                // the Street, City, State and Zip columns, in the order the
+                                // designer adds them.
+                                string strQuery = strURL + "?street=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[2].Text) + "&city=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[3].Text) + "&state=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[4].Text) + "&zip=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[5].Text);
 
                                 frmParent.m_frmParent.mainBrowser.Navigate(new Uri(strQuery));
 
@@ -638,6 +637,16 @@ namespace TorroRio.Forms
                             string URL = Application.StartupPath + "\\webpage\\NotConnected.html";
 
                             frmParent.m_frmParent.mainBrowser.Navigate(new Uri(URL));
+
+                        }
+
+                        finally
+
+                        {
+
+                            if (webResponse != null)
+
+                                webResponse.Close();
 
                         }
 
@@ -717,7 +726,7 @@ namespace TorroRio.Forms
 
 
 
-                                string strQuery = strURL + "?" + System.Web.HttpUtility.UrlEncode("street=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[2].Text + "&city=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[3].Text + "&state=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[4].Text + "&zip=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[5].Text);
+                                string strQuery = strURL + "?street=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[2].Text) + "&city=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[3].Text) + "&state=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[4].Text) + "&zip=" + System.Web.HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[5].Text);
 
                                 frmParent.m_frmParent.mainBrowser.Navigate(new Uri(strQuery));
 
@@ -736,6 +745,16 @@ namespace TorroRio.Forms
                             string URL = Application.StartupPath + "\\webpage\\NotConnected.html";
 
                             frmParent.m_frmParent.mainBrowser.Navigate(new Uri(URL));
+
+                        }
+
+                        finally
+
+                        {
+
+                            if (webResponse != null)
+
+                                webResponse.Close();
 
                         }
 

@@ -234,7 +234,7 @@ namespace TorroRio.Forms
 			char [] delimiter = delimStr.ToCharArray();
 			// For example, "[x]Call bank" splits into "[x" and "Call bank", so the title is "Call
 			// bank".
-			string[] arrSchedule = scheduleName.Split(delimiter);
+			string[] arrSchedule = scheduleName.Split(delimiter, 2);
 			titleLabel.Text = arrSchedule[1];
 			dateLabel.Text = "Time: " + DateTime.Now.ToString();
 		}

@@ -380,7 +380,7 @@ namespace TorroRio.Forms
                                 // MapPage comes from the MAP section of config.ini and is the base
                                 // address the query string is appended to.
                                 string strMapPage = ini.ReadValue("MAP", "MapPage", "");
-                                string strLocationAddress = strMapPage + "?" + HttpUtility.UrlEncode("?street= " + frmListView.Items[frmListView.FocusedItem.Index].SubItems[2].Text + "&state=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[4].Text + "&city=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[3].Text + "&zip=" + frmListView.Items[frmListView.FocusedItem.Index].SubItems[6].Text + "");
+                                string strLocationAddress = strMapPage + "?street=" + HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[2].Text) + "&state=" + HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[4].Text) + "&city=" + HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[3].Text) + "&zip=" + HttpUtility.UrlEncode(frmListView.Items[frmListView.FocusedItem.Index].SubItems[6].Text);
                                 frmParent.m_frmParent.mainBrowser.Navigate(new Uri(strLocationAddress));
                             }
                         }
@@ -390,6 +390,11 @@ namespace TorroRio.Forms
                             // loads the page from the install folder.
                             string strDir = Application.StartupPath + "\\webpage\\NotConnected.html";
                             frmParent.m_frmParent.mainBrowser.Navigate(new Uri(strDir));
+                        }
+                        finally
+                        {
+                            if (response != null)
+                                response.Close();
                         }
                         frmParent.m_frmParent.tpMap.Text = "MAP Browser";
                     }

@@ -61,17 +61,19 @@ namespace TorroRio.Tests
         {
             TestDb.Clear("ContactsList");
             TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Brokers", "Ann Lee");
-            TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Brokers", "Cy Fox");
+            TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Brokers", "REO Desk");
             TestDb.Exec("insert into ContactsList (ContactType, ContactName) values (?, ?)", "Attorneys", "Bob Roe");
             using (frmParent p = UI.Start())
             {
                 UI.Select(p, "Contacts List", "Brokers");
-                Assert.Equal(new[] { "Ann Lee", "Cy Fox" }, UI.Top<frmLawFirms>(p).lstView.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text).OrderBy(s => s));
+                Assert.Equal(new[] { "Ann Lee", "REO Desk" }, UI.Top<frmLawFirms>(p).lstView.Items.Cast<ListViewItem>().Select(i => i.SubItems[3].Text).OrderBy(s => s));
 
-                UI.Select(p, "Contacts List", "Brokers", "Cy Fox");
+                UI.Select(p, "Contacts List", "Brokers", "REO Desk");
+                // A name holding a record type opens no property over the contact.
+                Assert.False(p.wsFullPanel.Visible);
                 ListView lv = UI.Top<frmLawFirms>(p).lstView;
                 Assert.Single(lv.Items.Cast<ListViewItem>());
-                Assert.Equal("Cy Fox", lv.Items[0].SubItems[3].Text);
+                Assert.Equal("REO Desk", lv.Items[0].SubItems[3].Text);
 
                 lv.Items[0].Focused = true;
                 UI.AnswerYes(() => UI.Press(UI.Top<frmLawFirms>(p), "btnDeleteLawFirm"));

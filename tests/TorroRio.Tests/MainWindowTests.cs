@@ -148,6 +148,23 @@ namespace TorroRio.Tests
         }
 
         [Fact]
+        public void HelpOpensEveryTimeOnline()
+        {
+            using (OnlineWeb web = new OnlineWeb())
+            using (frmParent p = UI.Start())
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    UI.Click(p, "helpToolStripMenuItem");
+                    UI.Click(p, "helpToolStripButton");
+                }
+                // The start's probe and one a click each got an answer.
+                Assert.Equal(5, web.Requests);
+                Assert.Equal("RI Tracker Help", p.tpMap.Text);
+            }
+        }
+
+        [Fact]
         public void ReportSettingsSavesWhatClsPdfReads()
         {
             string ini = Application.StartupPath + "/config.ini";

@@ -96,11 +96,18 @@ namespace TorroRio.Tests
                 1, DateTime.Today.AddDays(5).ToString(), DateTime.Today.AddHours(10).ToString(), "Court Steps");
             TestDb.Exec("insert into PropertySales (PropID, SaleDate, SaleTime, SaleLocation) values (?, ?, ?, ?)",
                 2, DateTime.Today.AddDays(-5).ToString(), DateTime.Today.AddHours(10).ToString(), "Old Hall");
+            // A later sale with no time, whose property has no bid or trustee rows.
+            TestDb.Exec("insert into PropertyMain (PropID, Street, City, State) values (?, ?, ?, ?)", 3, "7 Elm Ct", "Reno", "Nevada");
+            TestDb.Exec("insert into PropertySales (PropID, SaleDate, SaleLocation) values (?, ?, ?)", 3, DateTime.Today.AddDays(6).ToString(), "Annex");
 
             string text = Report("BIDS", "", new string[7]);
 
             foreach (string s in new[] { DateTime.Today.AddDays(5).ToShortDateString(), "Court Steps", "9 Oak Ave, Sparks", "M-77", "NOS", "$120000", "$95000", "555-0101", "TF-42" })
                 Assert.Contains(s, text);
+            Assert.Contains(DateTime.Today.AddDays(6).ToShortDateString() + " @", text);
+            Assert.Contains("7 Elm Ct, Reno", text);
+            foreach (string s in new[] { "M-77", "$95000", "555-0101", "TF-42" })
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(text, System.Text.RegularExpressions.Regex.Escape(s)));
             Assert.DoesNotContain("Gone Rd", text);
             Assert.DoesNotContain("Old Hall", text);
             Assert.False(File.Exists(viewerDir + "/opened"));

@@ -145,6 +145,35 @@ namespace TorroRio.Tests
         }
 
         [Fact]
+        public void MapsAndComparablesOpenEveryTimeOnline()
+        {
+            TestDb.Clear(Tables);
+            TestDb.Exec("insert into PropertyMain (PropID, State, Street, RecordType) values (?, ?, ?, ?)", 1, "Nevada", "12 Oak St", "NOS");
+            using (OnlineWeb web = new OnlineWeb())
+            using (frmParent p = UI.Start())
+            {
+                UI.Select(p, "Property List");
+                frmPropertyListView list = UI.Top<frmPropertyListView>(p);
+                list.frmListView.Items[0].Focused = true;
+                for (int i = 0; i < 3; i++)
+                {
+                    Call(list, "btnMap_Click", null, EventArgs.Empty);
+                    Call(list, "btnSales_Click", null, EventArgs.Empty);
+                }
+                UI.Select(p, "Property List", "NOS", "Nevada(12 Oak St)");
+                frmForeclosureProperty f = (frmForeclosureProperty)p.wsFullPanel.Controls[0];
+                for (int i = 0; i < 3; i++)
+                {
+                    Call(f, "btnTrusteeVisitWebsite_Click", null, EventArgs.Empty);
+                    Call(f, "btnTrustorStreetMap_Click", null, EventArgs.Empty);
+                    Dialogs.AutoClose(() => Call(f, "BtnProfilemarketValueClick", null, EventArgs.Empty));
+                }
+                // The start's probe, then one for each map, comparables and website.
+                Assert.Equal(1 + 3 * 2 + 3 * 4, web.Requests);
+            }
+        }
+
+        [Fact]
         public void DeleteRemovesThePropertyFromEveryTable()
         {
             TestDb.Clear(Tables);

@@ -84,5 +84,26 @@ namespace TorroRio.Tests
                 Assert.Equal(new[] { "Washoe Treasurer" }, UI.Children(p, "Tax Authorities"));
             }
         }
+
+        [Fact]
+        public void MapOpensEveryTimeOnline()
+        {
+            TestDb.Clear("TaxAuthority");
+            TestDb.Exec("insert into TaxAuthority (tax_contact_name, tax_street) values (?, ?)", "Washoe Treasurer", "1001 E 9th St");
+            using (OnlineWeb web = new OnlineWeb())
+            using (frmParent p = UI.Start())
+            {
+                UI.Click(p, "taxAuthoritiesToolStripMenuItem");
+                frmTaxAuthority list = UI.Top<frmTaxAuthority>(p);
+                list.lstView.Items[0].Focused = true;
+                for (int i = 0; i < 3; i++)
+                {
+                    p.tcWorkspace.SelectedTab = p.tpWorkspace;
+                    UI.Click(list, "btnMap");
+                    Assert.Same(p.tpMap, p.tcWorkspace.SelectedTab);
+                }
+                Assert.Equal(4, web.Requests);
+            }
+        }
     }
 }
