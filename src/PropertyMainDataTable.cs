@@ -165,8 +165,8 @@ namespace TorroRio {
                 // The base call runs first, so plain DataTable.RowChanged handlers see the change
                 // before the typed handler does.
                 base.OnRowChanged(e);
-                if ((this.an != null)) {
-                    this.an(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
+                if ((this.propertyMainRowChanged != null)) {
+                    this.propertyMainRowChanged(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
                 }
             }
             
@@ -175,24 +175,24 @@ namespace TorroRio {
                 // An exception thrown from a handler here propagates to the caller and aborts the
                 // pending change.
                 base.OnRowChanging(e);
-                if ((this.am != null)) {
-                    this.am(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
+                if ((this.propertyMainRowChanging != null)) {
+                    this.propertyMainRowChanging(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowDeleted(DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ap != null)) {
-                    this.ap(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
+                if ((this.propertyMainRowDeleted != null)) {
+                    this.propertyMainRowDeleted(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
                 }
             }
             
             [DebuggerNonUserCode()]
             protected override void OnRowDeleting(DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
+                if ((this.propertyMainRowDeleting != null)) {
+                    this.propertyMainRowDeleting(this, new PropertyMainRowChangeEvent(((PropertyMainRow)(e.Row)), e.Action));
                 }
             }
             

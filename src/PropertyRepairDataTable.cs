@@ -51,10 +51,6 @@ namespace TorroRio {
             private DataColumn columnMiscLaborCost;
             private DataColumn columnMiscSubTotal;
             private DataColumn columnRepairGrandTotal;
-            private PropertyRepairRowChangeEventHandler av;
-            private PropertyRepairRowChangeEventHandler aw;
-            private PropertyRepairRowChangeEventHandler ax;
-            private PropertyRepairRowChangeEventHandler ay;
             [DebuggerNonUserCode()]
             public PropertyRepairDataTable() {
                 this.TableName = "PropertyRepair";

@@ -38,10 +38,10 @@ namespace TorroRio {
             private global::System.Data.DataColumn columnlaw_email;
             private global::System.Data.DataColumn columnlaw_url;
             private global::System.Data.DataColumn columnlaw_comments;
-            private LawFirmsRowChangeEventHandler l;
-            private LawFirmsRowChangeEventHandler m;
-            private LawFirmsRowChangeEventHandler n;
-            private LawFirmsRowChangeEventHandler o;
+            private LawFirmsRowChangeEventHandler lawFirmsRowChanging;
+            private LawFirmsRowChangeEventHandler lawFirmsRowChanged;
+            private LawFirmsRowChangeEventHandler lawFirmsRowDeleting;
+            private LawFirmsRowChangeEventHandler lawFirmsRowDeleted;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn LawIDColumn { get { return this.columnLawID; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -101,10 +101,10 @@ namespace TorroRio {
             private global::System.Data.DataColumn columnValuation;
             private global::System.Data.DataColumn columnNotes;
             private global::System.Data.DataColumn columnRecordType;
-            private PropertyMainRowChangeEventHandler am;
-            private PropertyMainRowChangeEventHandler an;
-            private PropertyMainRowChangeEventHandler ao;
-            private PropertyMainRowChangeEventHandler ap;
+            private PropertyMainRowChangeEventHandler propertyMainRowChanging;
+            private PropertyMainRowChangeEventHandler propertyMainRowChanged;
+            private PropertyMainRowChangeEventHandler propertyMainRowDeleting;
+            private PropertyMainRowChangeEventHandler propertyMainRowDeleted;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn PropIDColumn { get { return this.columnPropID; } }
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

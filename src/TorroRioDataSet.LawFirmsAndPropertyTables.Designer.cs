@@ -14,11 +14,11 @@ namespace TorroRio {
             public event LawFirmsRowChangeEventHandler LawFirmsRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.o += value;
+                    this.lawFirmsRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.o -= value;
+                    this.lawFirmsRowDeleted -= value;
                 }
             }
 
@@ -169,32 +169,32 @@ namespace TorroRio {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.m != null)) {
-                    this.m(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
+                if ((this.lawFirmsRowChanged != null)) {
+                    this.lawFirmsRowChanged(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.l != null)) {
-                    this.l(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
+                if ((this.lawFirmsRowChanging != null)) {
+                    this.lawFirmsRowChanging(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.o != null)) {
-                    this.o(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
+                if ((this.lawFirmsRowDeleted != null)) {
+                    this.lawFirmsRowDeleted(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.n != null)) {
-                    this.n(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
+                if ((this.lawFirmsRowDeleting != null)) {
+                    this.lawFirmsRowDeleting(this, new LawFirmsRowChangeEvent(((LawFirmsRow)(e.Row)), e.Action));
                 }
             }
             
