@@ -125,7 +125,7 @@ namespace TorroRio.Classes
                 ftpConnection.Connect();
                 bStatus = true;
             }
-            catch (Exception err)
+            catch (Exception)
             {
                 // The connection object is created inside the try, so this check assumes the
                 // constructor itself did not throw.
@@ -148,7 +148,7 @@ namespace TorroRio.Classes
                 ftpConnection.Close();
                 bStatus = true;
             }
-            catch (Exception err)
+            catch (Exception)
             {
                 if (ftpConnection.IsConnected)
                 {

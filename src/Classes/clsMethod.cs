@@ -15,7 +15,7 @@ namespace TorroRio.Classes
 		{
 		}
         //Method write in ListView
-        public static void WriteListView(DataSet objDS, ListView vlistView)
+        public static void WriteListView(DataSet objDS, ListView listView)
         {
             // Only the first table is read. Cell values fill the columns in table order, and
             // nothing here clears existing items.
@@ -24,14 +24,14 @@ namespace TorroRio.Classes
             ListViewItem lvItem;
             foreach (DataRow row in table.Rows)
             {
-                for (int ik = 0; ik <= objDS.Tables[0].Columns.Count - 1; ik++)
+                for (int i = 0; i <= objDS.Tables[0].Columns.Count - 1; i++)
                 {
-                    stringarr[ik] = row[ik].ToString();
+                    stringarr[i] = row[i].ToString();
                 }
                 // One array is reused for every row. The ListViewItem takes the values while it is
                 // being built, so each row's cells are kept.
                 lvItem = new ListViewItem(stringarr);
-                vlistView.Items.Add(lvItem);
+                listView.Items.Add(lvItem);
             }
         } 
 
@@ -102,12 +102,12 @@ namespace TorroRio.Classes
             DataSet DS = new DataSet();
             try
             {
-                System.Data.OleDb.OleDbDataAdapter myCommand = new System.Data.OleDb.OleDbDataAdapter(_sql, clsPublic.objConn);
-                myCommand.SelectCommand.Parameters.AddWithValue("?", type ?? string.Empty);
+                System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(_sql, clsPublic.objConn);
+                adapter.SelectCommand.Parameters.AddWithValue("?", type ?? string.Empty);
                 DS.Clear();
-                myCommand.Fill(DS, "ContactsList");
-                DataTable dtMail = DS.Tables["ContactsList"];
-                DataRow[] dr = dtMail.Select();
+                adapter.Fill(DS, "ContactsList");
+                DataTable dtContacts = DS.Tables["ContactsList"];
+                DataRow[] dr = dtContacts.Select();
                 if (dr.Length != 0)
                 {
                     for (int i = 0; i < dr.Length; i++)
@@ -124,7 +124,7 @@ namespace TorroRio.Classes
             }
             catch (Exception exp)
             {
-                MessageBox.Show(exp.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return lst;
         }

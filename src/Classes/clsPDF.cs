@@ -84,27 +84,27 @@ namespace TorroRio.Classes
 			// add report properties
 			AddPDFReportProperties();
 
-			cIni ud = new cIni(iniFilePath);
-			Array records = new Array[0];
+			cIni ini = new cIni(iniFilePath);
+			Array sections = new Array[0];
 
 
 			// get ini sections
-			ud.ReadSections(ref records);
+			ini.ReadSections(ref sections);
 			
-			string str,strAddress;
-			FontProp pp;
+			string strCompany,strAddress;
+			FontProp fpHeader;
 			
 			// Missing keys come back as empty strings, so the address line can come out as just ",
 			// , , " separators.
-			str = ud.ReadValue("REPORT","CompanyName","");
-			strAddress = ud.ReadValue("REPORT","Street","") + 
-				", " + ud.ReadValue("REPORT","City","") + 
-				", " + ud.ReadValue("REPORT","State","") +
-				", " + ud.ReadValue("REPORT","Zip","");      
+			strCompany = ini.ReadValue("REPORT","CompanyName","");
+			strAddress = ini.ReadValue("REPORT","Street","") + 
+				", " + ini.ReadValue("REPORT","City","") + 
+				", " + ini.ReadValue("REPORT","State","") +
+				", " + ini.ReadValue("REPORT","Zip","");      
 			
 			
-			// fd and fp are fields because the report bodies and footers use them after this
-			// method returns control to them.
+			// fd and fp are fields because the Create*Report methods called below use them for
+			// their tables and footers.
 			fd = new FontDef(pdfReport,FontDef.StandardFont.Helvetica);
 			fp = new FontPropMM(fd,1.90);
 			
@@ -114,24 +114,24 @@ namespace TorroRio.Classes
 			
 			// Print report header at fixed position
 			
-			pp = new FontPropMM(fd,8);
+			fpHeader = new FontPropMM(fd,8);
 			// Header positions: company name at 40 mm, address at 45 mm, report type at 63 mm. The
 			// bodies then start at 68 mm.
-			pdfReport.page_Cur.AddCB_MM(rY,new RepString(pp,str.ToUpper()));
+			pdfReport.page_Cur.AddCB_MM(rY,new RepString(fpHeader,strCompany.ToUpper()));
 			rY += 5;
 			
-			// pp is one FontProp object that is resized between strings: 8 mm for the company
+			// fpHeader is one FontProp object that is resized between strings: 8 mm for the company
 			// name, 2 mm for the address, and 4 mm for the report type.
-			pp.rSizeMM = 2;
+			fpHeader.rSizeMM = 2;
 			pdfReport.page_Cur.AddCB_MM(rY,
-				new RepString(pp,strAddress));
-			pp.rSizeMM = 4;
+				new RepString(fpHeader,strAddress));
+			fpHeader.rSizeMM = 4;
 			
 			// The 18 mm step leaves a gap between the address and the report type line. After the
 			// next 5 mm step, rY = 68 marks the top of the contact table.
 			rY += 18;
 			pdfReport.page_Cur.AddCB_MM(rY,
-				new RepString(pp,"Report Type: " + repType));
+				new RepString(fpHeader,"Report Type: " + repType));
 			rY +=5;
  
 			if(repType == "BROKER")
@@ -171,18 +171,18 @@ namespace TorroRio.Classes
 		/// </summary>
 		private void CreateBrokerReport(string[] strArray, string contactID)
 		{
-			cIni ud = new cIni(iniFilePath);
-			Array records = new Array[0];
+			cIni ini = new cIni(iniFilePath);
+			Array sections = new Array[0];
 
 			// get ini sections
-			ud.ReadSections(ref records);
+			ini.ReadSections(ref sections);
 
 			string strCompany, strContact, strPhone, strCell, strFax;
-			strCompany = ud.ReadValue("REPORT","CompanyName","");
-			strContact = ud.ReadValue("REPORT","ContactName","");
-			strPhone = ud.ReadValue("REPORT","MainPhone","");
-			strCell = ud.ReadValue("REPORT","CellPhone","");
-			strFax = ud.ReadValue("REPORT","Fax","");
+			strCompany = ini.ReadValue("REPORT","CompanyName","");
+			strContact = ini.ReadValue("REPORT","ContactName","");
+			strPhone = ini.ReadValue("REPORT","MainPhone","");
+			strCell = ini.ReadValue("REPORT","CellPhone","");
+			strFax = ini.ReadValue("REPORT","Fax","");
 
 			DataSet objTableContact = null;
 			string strContactTable, strBrokerName, strBrokerCompany, strBrokerPhone, strBrokerFax;
@@ -232,23 +232,23 @@ namespace TorroRio.Classes
 				tlmColValue.cellDef.pp_LineLeft = ppLine;
 				tlmColValue.cellDef.rAlignV = 0.5;
 
-				ListLayoutManager.Column tlmColDateLabel = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColFromLabel = new ListLayoutManager.ColumnMM(
 					tlmHeader,25);
 
-				tlmColDateLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
-				tlmColDateLabel.cellDef.rAlignH = 0.5;
-				tlmColDateLabel.cellDef.pp_LineLeft = ppLine;
-				tlmColDateLabel.cellDef.rAlignV = 0.5;
+				tlmColFromLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
+				tlmColFromLabel.cellDef.rAlignH = 0.5;
+				tlmColFromLabel.cellDef.pp_LineLeft = ppLine;
+				tlmColFromLabel.cellDef.rAlignV = 0.5;
 
 				// The last column takes whatever width remains. The first three columns give 25 +
-				// 60 + 25 = 110, so this one is 175 − 110 = 65 mm. This keeps the total at rWidth.
-				ListLayoutManager.Column tlmColDateValue = new ListLayoutManager.ColumnMM(
+				// 60 + 25 = 110, so this one is 175 - 110 = 65 mm. This keeps the total at rWidth.
+				ListLayoutManager.Column tlmColFromValue = new ListLayoutManager.ColumnMM(
 					tlmHeader,rWidth - tlmHeader.rWidthMM);
-				tlmColDateValue.cellDef.rAlignH=0.5;
-				tlmColDateValue.cellDef.pp_LineRight = ppLine;
-				tlmColDateValue.cellDef.rAlignV = 0.5;
+				tlmColFromValue.cellDef.rAlignH=0.5;
+				tlmColFromValue.cellDef.pp_LineRight = ppLine;
+				tlmColFromValue.cellDef.rAlignV = 0.5;
 
-				// The contact table starts at rY (68 mm after the header).
+				// The contact table starts at rY (68 mm, just below the header).
 				tlmHeader.container_CreateMM
 					(pdfReport.page_Cur,
 					rMarginLeft,rY);
@@ -256,26 +256,26 @@ namespace TorroRio.Classes
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"To"));
 				tlmColValue.Add(new RepString(fp,strBrokerName));
-				tlmColDateLabel.Add(new RepString(fp,"From"));
-				tlmColDateValue.Add(new RepString(fp,strContact));
+				tlmColFromLabel.Add(new RepString(fp,"From"));
+				tlmColFromValue.Add(new RepString(fp,strContact));
 				
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Company"));
 				tlmColValue.Add(new RepString(fp,strBrokerCompany));
-				tlmColDateLabel.Add(new RepString(fp,"Company"));
-				tlmColDateValue.Add(new RepString(fp,strCompany));
+				tlmColFromLabel.Add(new RepString(fp,"Company"));
+				tlmColFromValue.Add(new RepString(fp,strCompany));
 				
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Fax"));
 				tlmColValue.Add(new RepString(fp,strBrokerFax));
-				tlmColDateLabel.Add(new RepString(fp,"Fax"));
-				tlmColDateValue.Add(new RepString(fp,strFax));
+				tlmColFromLabel.Add(new RepString(fp,"Fax"));
+				tlmColFromValue.Add(new RepString(fp,strFax));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Phone"));
 				tlmColValue.Add(new RepString(fp,strBrokerPhone));
-				tlmColDateLabel.Add(new RepString(fp,"Phone"));
-				tlmColDateValue.Add(new RepString(fp,strPhone));
+				tlmColFromLabel.Add(new RepString(fp,"Phone"));
+				tlmColFromValue.Add(new RepString(fp,strPhone));
 			}
 			
 			using(ListLayoutManager tlmHeader=new ListLayoutManager(pdfReport))
@@ -355,18 +355,18 @@ namespace TorroRio.Classes
 		/// </summary>
 		private void CreateTitleReport(string[] strArray, string contactID)
 		{
-			cIni ud = new cIni(iniFilePath);
-			Array records = new Array[0];
+			cIni ini = new cIni(iniFilePath);
+			Array sections = new Array[0];
 
 			// get ini sections
-			ud.ReadSections(ref records);
+			ini.ReadSections(ref sections);
 
 			string strCompany, strContact, strPhone, strCell, strFax;
-			strCompany = ud.ReadValue("REPORT","CompanyName","");
-			strContact = ud.ReadValue("REPORT","ContactName","");
-			strPhone = ud.ReadValue("REPORT","MainPhone","");
-			strCell = ud.ReadValue("REPORT","CellPhone","");
-			strFax = ud.ReadValue("REPORT","Fax","");
+			strCompany = ini.ReadValue("REPORT","CompanyName","");
+			strContact = ini.ReadValue("REPORT","ContactName","");
+			strPhone = ini.ReadValue("REPORT","MainPhone","");
+			strCell = ini.ReadValue("REPORT","CellPhone","");
+			strFax = ini.ReadValue("REPORT","Fax","");
 
 			DataSet objTableContact = null;
 			string strContactTable, strBrokerName, strBrokerCompany, strBrokerPhone, strBrokerFax;
@@ -406,19 +406,19 @@ namespace TorroRio.Classes
 				tlmColValue.cellDef.pp_LineLeft = ppLine;
 				tlmColValue.cellDef.rAlignV = 0.5;
 
-				ListLayoutManager.Column tlmColDateLabel = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColFromLabel = new ListLayoutManager.ColumnMM(
 					tlmHeader,25);
 
-				tlmColDateLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
-				tlmColDateLabel.cellDef.rAlignH = 0.5;
-				tlmColDateLabel.cellDef.pp_LineLeft = ppLine;
-				tlmColDateLabel.cellDef.rAlignV = 0.5;
+				tlmColFromLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
+				tlmColFromLabel.cellDef.rAlignH = 0.5;
+				tlmColFromLabel.cellDef.pp_LineLeft = ppLine;
+				tlmColFromLabel.cellDef.rAlignV = 0.5;
 
-				ListLayoutManager.Column tlmColDateValue = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColFromValue = new ListLayoutManager.ColumnMM(
 					tlmHeader,rWidth - tlmHeader.rWidthMM);
-				tlmColDateValue.cellDef.rAlignH=0.5;
-				tlmColDateValue.cellDef.pp_LineRight = ppLine;
-				tlmColDateValue.cellDef.rAlignV = 0.5;
+				tlmColFromValue.cellDef.rAlignH=0.5;
+				tlmColFromValue.cellDef.pp_LineRight = ppLine;
+				tlmColFromValue.cellDef.rAlignV = 0.5;
 
 				tlmHeader.container_CreateMM
 					(pdfReport.page_Cur,
@@ -427,26 +427,26 @@ namespace TorroRio.Classes
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"To"));
 				tlmColValue.Add(new RepString(fp,strBrokerName));
-				tlmColDateLabel.Add(new RepString(fp,"From"));
-				tlmColDateValue.Add(new RepString(fp,strContact));
+				tlmColFromLabel.Add(new RepString(fp,"From"));
+				tlmColFromValue.Add(new RepString(fp,strContact));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Company"));
 				tlmColValue.Add(new RepString(fp,strBrokerCompany));
-				tlmColDateLabel.Add(new RepString(fp,"Company"));
-				tlmColDateValue.Add(new RepString(fp,strCompany));
+				tlmColFromLabel.Add(new RepString(fp,"Company"));
+				tlmColFromValue.Add(new RepString(fp,strCompany));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Fax"));
 				tlmColValue.Add(new RepString(fp,strBrokerFax));
-				tlmColDateLabel.Add(new RepString(fp,"Fax"));
-				tlmColDateValue.Add(new RepString(fp,strFax));
+				tlmColFromLabel.Add(new RepString(fp,"Fax"));
+				tlmColFromValue.Add(new RepString(fp,strFax));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Phone"));
 				tlmColValue.Add(new RepString(fp,strBrokerPhone));
-				tlmColDateLabel.Add(new RepString(fp,"Phone"));
-				tlmColDateValue.Add(new RepString(fp,strPhone));
+				tlmColFromLabel.Add(new RepString(fp,"Phone"));
+				tlmColFromValue.Add(new RepString(fp,strPhone));
 			}
 
 			using(ListLayoutManager tlmHeader=new ListLayoutManager(pdfReport))
@@ -468,7 +468,7 @@ namespace TorroRio.Classes
 				tlmColLabel.cellDef.rAlignV = 0.5;
 
 				// The label column is 35 mm here, wider than in the other reports, for the longer
-				// loan labels. The value column is therefore 175 − 35 = 140 mm.
+				// loan labels. The value column is therefore 175 - 35 = 140 mm.
 				ListLayoutManager.Column tlmColValue = new ListLayoutManager.ColumnMM(
 					tlmHeader,rWidth - tlmHeader.rWidthMM);
 				tlmColValue.cellDef.textMode = TlmBase.TextMode.MultiLine;
@@ -561,18 +561,18 @@ namespace TorroRio.Classes
 		/// </summary>
 		private void CreateGenIndexReport(string[] strArray, string contactID)
 		{
-			cIni ud = new cIni(iniFilePath);
-			Array records = new Array[0];
+			cIni ini = new cIni(iniFilePath);
+			Array sections = new Array[0];
 
 			// get ini sections
-			ud.ReadSections(ref records);
+			ini.ReadSections(ref sections);
 
 			string strCompany, strContact, strPhone, strCell, strFax;
-			strCompany = ud.ReadValue("REPORT","CompanyName","");
-			strContact = ud.ReadValue("REPORT","ContactName","");
-			strPhone = ud.ReadValue("REPORT","MainPhone","");
-			strCell = ud.ReadValue("REPORT","CellPhone","");
-			strFax = ud.ReadValue("REPORT","Fax","");
+			strCompany = ini.ReadValue("REPORT","CompanyName","");
+			strContact = ini.ReadValue("REPORT","ContactName","");
+			strPhone = ini.ReadValue("REPORT","MainPhone","");
+			strCell = ini.ReadValue("REPORT","CellPhone","");
+			strFax = ini.ReadValue("REPORT","Fax","");
 
 			DataSet objTableContact = null;
 			string strContactTable, strBrokerName, strBrokerCompany, strBrokerPhone, strBrokerFax;
@@ -612,19 +612,19 @@ namespace TorroRio.Classes
 				tlmColValue.cellDef.pp_LineLeft = ppLine;
 				tlmColValue.cellDef.rAlignV = 0.5;
 
-				ListLayoutManager.Column tlmColDateLabel = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColFromLabel = new ListLayoutManager.ColumnMM(
 					tlmHeader,25);
 
-				tlmColDateLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
-				tlmColDateLabel.cellDef.rAlignH = 0.5;
-				tlmColDateLabel.cellDef.pp_LineLeft = ppLine;
-				tlmColDateLabel.cellDef.rAlignV = 0.5;
+				tlmColFromLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
+				tlmColFromLabel.cellDef.rAlignH = 0.5;
+				tlmColFromLabel.cellDef.pp_LineLeft = ppLine;
+				tlmColFromLabel.cellDef.rAlignV = 0.5;
 
-				ListLayoutManager.Column tlmColDateValue = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColFromValue = new ListLayoutManager.ColumnMM(
 					tlmHeader,rWidth - tlmHeader.rWidthMM);
-				tlmColDateValue.cellDef.rAlignH=0.5;
-				tlmColDateValue.cellDef.pp_LineRight = ppLine;
-				tlmColDateValue.cellDef.rAlignV = 0.5;
+				tlmColFromValue.cellDef.rAlignH=0.5;
+				tlmColFromValue.cellDef.pp_LineRight = ppLine;
+				tlmColFromValue.cellDef.rAlignV = 0.5;
 
 				tlmHeader.container_CreateMM
 					(pdfReport.page_Cur,
@@ -633,26 +633,26 @@ namespace TorroRio.Classes
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"To"));
 				tlmColValue.Add(new RepString(fp,strBrokerName));
-				tlmColDateLabel.Add(new RepString(fp,"From"));
-				tlmColDateValue.Add(new RepString(fp,strContact));
+				tlmColFromLabel.Add(new RepString(fp,"From"));
+				tlmColFromValue.Add(new RepString(fp,strContact));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Company"));
 				tlmColValue.Add(new RepString(fp,strBrokerCompany));
-				tlmColDateLabel.Add(new RepString(fp,"Company"));
-				tlmColDateValue.Add(new RepString(fp,strCompany));
+				tlmColFromLabel.Add(new RepString(fp,"Company"));
+				tlmColFromValue.Add(new RepString(fp,strCompany));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Fax"));
 				tlmColValue.Add(new RepString(fp,strBrokerFax));
-				tlmColDateLabel.Add(new RepString(fp,"Fax"));
-				tlmColDateValue.Add(new RepString(fp,strFax));
+				tlmColFromLabel.Add(new RepString(fp,"Fax"));
+				tlmColFromValue.Add(new RepString(fp,strFax));
 
 				tlmHeader.NewRow(); 
 				tlmColLabel.Add(new RepString(fp,"Phone"));
 				tlmColValue.Add(new RepString(fp,strBrokerPhone));
-				tlmColDateLabel.Add(new RepString(fp,"Phone"));
-				tlmColDateValue.Add(new RepString(fp,strPhone));
+				tlmColFromLabel.Add(new RepString(fp,"Phone"));
+				tlmColFromValue.Add(new RepString(fp,strPhone));
 			}
 
 			using(ListLayoutManager tlmHeader=new ListLayoutManager(pdfReport))
@@ -760,7 +760,7 @@ namespace TorroRio.Classes
 			using(ListLayoutManager tlmColumns=new ListLayoutManager(pdfReport))
 			{
 				// This report uses one two-column table that grows for every sale. The label
-				// column is 40 mm and the value column is 175 − 40 = 135 mm.
+				// column is 40 mm and the value column is 175 - 40 = 135 mm.
 				tlmColumns.rContainerHeightMM = pdfReport.page_Cur.rHeightMM -65;
 
 				PenProp ppLine = new PenPropMM(pdfReport,0.4,System.Drawing.Color.Blue);
@@ -770,26 +770,26 @@ namespace TorroRio.Classes
 				tlmColumns.columnDef.pp_BorderH = ppLine;
 				tlmColumns.cellDef.pp_Line = ppLineLite;
 
-				ListLayoutManager.Column tlmColValue = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColLabel = new ListLayoutManager.ColumnMM(
 					tlmColumns,40);
-				tlmColValue.cellDef.rAlignH=0.0;
-				tlmColValue.cellDef.pp_LineLeft = ppLine;
-				tlmColValue.cellDef.rAlignV = 0.5;
+				tlmColLabel.cellDef.rAlignH=0.0;
+				tlmColLabel.cellDef.pp_LineLeft = ppLine;
+				tlmColLabel.cellDef.rAlignV = 0.5;
 
-				ListLayoutManager.Column tlmColAddress = new ListLayoutManager.ColumnMM(
+				ListLayoutManager.Column tlmColValue = new ListLayoutManager.ColumnMM(
 					tlmColumns,rWidth - tlmColumns.rWidthMM);
-				tlmColAddress.cellDef.textMode = TlmBase.TextMode.MultiLine;
-				tlmColAddress.cellDef.rAlignH=0.5;
-				tlmColAddress.cellDef.pp_LineRight = ppLine;
-				tlmColAddress.cellDef.rAlignV = 0.5;
+				tlmColValue.cellDef.textMode = TlmBase.TextMode.MultiLine;
+				tlmColValue.cellDef.rAlignH=0.5;
+				tlmColValue.cellDef.pp_LineRight = ppLine;
+				tlmColValue.cellDef.rAlignV = 0.5;
 
 				tlmColumns.container_CreateMM
 					(pdfReport.page_Cur,
 					rMarginLeft,rY);
  
 				tlmColumns.NewRow(); 
-				tlmColValue.Add(new RepString(fp,"Planned Bids"));
-				tlmColAddress.Add(new RepString(fp,"List of Latest Foreclosure Properties"));
+				tlmColLabel.Add(new RepString(fp,"Planned Bids"));
+				tlmColValue.Add(new RepString(fp,"List of Latest Foreclosure Properties"));
  
 				// Today's date goes in as a parameter, so no culture's date format is read back
 				// as SQL.
@@ -847,61 +847,61 @@ namespace TorroRio.Classes
 						// The cell background is set before NewRow, so only the "Sale Date And
 						// Time" row of each block is shaded. Resetting it to white afterwards
 						// keeps the rest of the block unshaded.
+						tlmColLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
 						tlmColValue.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
-						tlmColAddress.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,210,210));
 						
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Sale Date And Time"));
+						tlmColLabel.Add(new RepString(fp,"Sale Date And Time"));
 						// SaleDate and SaleTime come back from ToString and are parsed again. A
 						// DBNull column gives "", which prints as it is.
 						DateTime dtSale;
-						tlmColAddress.Add(new RepString(fp,(DateTime.TryParse(strSaleDate, out dtSale) ? dtSale.ToShortDateString() : strSaleDate) + " @ " + (DateTime.TryParse(strSaleTime, out dtSale) ? dtSale.ToShortTimeString() : strSaleTime)));
+						tlmColValue.Add(new RepString(fp,(DateTime.TryParse(strSaleDate, out dtSale) ? dtSale.ToShortDateString() : strSaleDate) + " @ " + (DateTime.TryParse(strSaleTime, out dtSale) ? dtSale.ToShortTimeString() : strSaleTime)));
 
+						tlmColLabel.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,255,255));
 						tlmColValue.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,255,255));
-						tlmColAddress.cellDef.bp_Back=new BrushProp(pdfReport,System.Drawing.Color.FromArgb(255,255,255));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Sale Location"));
-						tlmColAddress.Add(new RepString(fp,strSaleLocation));
+						tlmColLabel.Add(new RepString(fp,"Sale Location"));
+						tlmColValue.Add(new RepString(fp,strSaleLocation));
  
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Property Address"));
+						tlmColLabel.Add(new RepString(fp,"Property Address"));
 						strBidStreet = strStreet + ", " + strCity + ", " + strState + ", " + strCounty + ", " + strZip;
-						tlmColAddress.Add(new RepString(fp,strBidStreet));
+						tlmColValue.Add(new RepString(fp,strBidStreet));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Map Code"));
-						tlmColAddress.Add(new RepString(fp,strMapCode));
+						tlmColLabel.Add(new RepString(fp,"Map Code"));
+						tlmColValue.Add(new RepString(fp,strMapCode));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Record Type"));
-						tlmColAddress.Add(new RepString(fp,strRecordType));
+						tlmColLabel.Add(new RepString(fp,"Record Type"));
+						tlmColValue.Add(new RepString(fp,strRecordType));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Property Valuation"));
+						tlmColLabel.Add(new RepString(fp,"Property Valuation"));
 						// "$" is put in front of the stored text as it is. A null value prints as
 						// just "$".
-						tlmColAddress.Add(new RepString(fp,"$" + strValuation));
+						tlmColValue.Add(new RepString(fp,"$" + strValuation));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Total Debts"));
-						tlmColAddress.Add(new RepString(fp,"$" + strDebtsTotal));
+						tlmColLabel.Add(new RepString(fp,"Total Debts"));
+						tlmColValue.Add(new RepString(fp,"$" + strDebtsTotal));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Total Repairs"));
-						tlmColAddress.Add(new RepString(fp,"$" + strRepairTotal));
+						tlmColLabel.Add(new RepString(fp,"Total Repairs"));
+						tlmColValue.Add(new RepString(fp,"$" + strRepairTotal));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Bid Amount"));
-						tlmColAddress.Add(new RepString(fp,"$" + strBidTotal));
+						tlmColLabel.Add(new RepString(fp,"Bid Amount"));
+						tlmColValue.Add(new RepString(fp,"$" + strBidTotal));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Trustee Phone"));
-						tlmColAddress.Add(new RepString(fp,strTrusteePhone));
+						tlmColLabel.Add(new RepString(fp,"Trustee Phone"));
+						tlmColValue.Add(new RepString(fp,strTrusteePhone));
 
 						tlmColumns.NewRow(); 
-						tlmColValue.Add(new RepString(fp,"Trustee File #"));
-						tlmColAddress.Add(new RepString(fp,strTrusteeFile));
+						tlmColLabel.Add(new RepString(fp,"Trustee File #"));
+						tlmColValue.Add(new RepString(fp,strTrusteeFile));
 					}
 				} 
 				else
@@ -909,8 +909,8 @@ namespace TorroRio.Classes
 					// Reached when the query fails (null result) or finds no upcoming sales.
 					// Either way, a single "No Upcoming Bids" row is printed.
 					tlmColumns.NewRow(); 
-					tlmColValue.Add(new RepString(fp,"Bids"));
-					tlmColAddress.Add(new RepString(fp,"No Upcoming Bids"));
+					tlmColLabel.Add(new RepString(fp,"Bids"));
+					tlmColValue.Add(new RepString(fp,"No Upcoming Bids"));
 				}
 			}
 			
@@ -948,7 +948,7 @@ namespace TorroRio.Classes
 
 				return objDS;
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
 				objDS = null;
 			}
@@ -970,8 +970,8 @@ namespace TorroRio.Classes
 				DataSet objDS = new DataSet();
 
 				dbAdapter=new OleDbDataAdapter(srcSQL, clsPublic.objConn);
-				// AddWithValue infers the OLE DB type from the runtime type of paramValue. Every
-				// caller passes a string, even for PropID.
+				// AddWithValue infers the OLE DB type from the runtime type of paramValue. The
+				// contact and PropID lookups pass a string and the sales query passes DateTime.Today.
 				dbAdapter.SelectCommand.Parameters.AddWithValue("@param", paramValue);
 
 				objDS.Clear();
@@ -981,7 +981,7 @@ namespace TorroRio.Classes
 				// check both for null and for Rows.Count.
 				return objDS;
 			}
-			catch(Exception ex)
+			catch(Exception)
 			{
 				objDS = null;
 			}
