@@ -6,7 +6,7 @@ namespace TorroRio
     static class Program
     {
         /// <summary>
-        /// The start: the main window, with the trial flag in force.
+        /// Entry point: runs the main window as the trial edition.
         /// </summary>
         [STAThread]
         static void Main()

@@ -41,7 +41,6 @@ namespace TorroRio.Forms
 		void InitializeComponent()
 		{
 		    System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SyncProgress));
-		    this.status = new TorroRio.Classes.AutoProgress();
 		    this.syncDateLabel = new System.Windows.Forms.Label();
 		    this.groupBoxSync = new System.Windows.Forms.GroupBox();
 		    this.ftpStatusLabel = new System.Windows.Forms.Label();
@@ -139,7 +138,7 @@ namespace TorroRio.Forms
 			try {
 				AsynchronousFtpUpLoader ftpUp = new AsynchronousFtpUpLoader();
 				
-				System.Data.DataSet ds = GetTreeViewData();
+				System.Data.DataSet ds = GetSyncData();
 				string strFile = Application.StartupPath + "/config.ini";
 				cIni config = new cIni(strFile);
 				Array sections = new Array[]{};
@@ -226,7 +225,7 @@ namespace TorroRio.Forms
 		/// Each query fills its own table in one DataSet. The table names become element names in
 		/// the uploaded XML.
 		/// </summary>
-		private DataSet GetTreeViewData()
+		private DataSet GetSyncData()
 		{
 			OleDbDataAdapter da = new OleDbDataAdapter("SELECT * FROM ContactsList", clsPublic.objConn);
 			OleDbDataAdapter da2 = new OleDbDataAdapter("Select * FROM TaxAuthority", clsPublic.objConn);

@@ -12,15 +12,15 @@ namespace TorroRio.Forms
           // The forward slash still resolves on Windows, and the config file is read from beside
           // the executable rather than from the current directory. Every report handler builds
           // this same path.
-          string os_config_path = Application.StartupPath + "/config.ini";
+          string config_path = Application.StartupPath + "/config.ini";
           // A new clsPDF is created on each click, so any change to config.ini is picked up the
           // next time a report is generated.
-          clsPDF objPDF = new clsPDF( os_config_path );
+          clsPDF objPDF = new clsPDF( config_path );
 
           // The array is positional, so the order of the entries is what GenReqPDFReport receives.
           // The first six fields are the property address block shared by every report type. This
           // one adds the valuation and the legal description.
-          string[] loan_data = {txtProfileParcel.Text,
+          string[] report_data = {txtProfileParcel.Text,
                               txtProfileStreet.Text,
                               txtProfileCity.Text,
                               cbProfileState.Text,
@@ -29,21 +29,21 @@ namespace TorroRio.Forms
                               txtProfileValuation.Text,
                               txtProfileLegalDesc.Text};
           // Split always returns at least one element, even for empty text, so index 0 is safe.
-          // With no colon the whole entry is used as the contact name, and anything after the
+          // With no colon the whole entry is used as the contact ID, and anything after the
           // first colon is dropped.
           string[] contact_name_split = cbReportContactName.Text.Split(':');
-          objPDF.GenReqPDFReport( "BROKER", contact_name_split[0], loan_data );
+          objPDF.GenReqPDFReport( "BROKER", contact_name_split[0], report_data );
       }
 
       private void BtnReportsTitleCompanyClick( object sender, System.EventArgs e )
       {
-          string os_config_path = Application.StartupPath + "/config.ini";
+          string config_path = Application.StartupPath + "/config.ini";
 
-          clsPDF objPDF = new clsPDF( os_config_path );
+          clsPDF objPDF = new clsPDF( config_path );
 
           // After the address block, the note and each of the four loans come as a text-then-date
           // pair. Keep each pair together and in this order.
-          string[] loan_data = {
+          string[] report_data = {
                                    txtProfileParcel.Text,
                                    txtProfileStreet.Text,
                                    txtProfileCity.Text,
@@ -64,17 +64,17 @@ namespace TorroRio.Forms
           string[] contact_name_split = cbReportContactName.Text.Split( ':' );
           // The report type string chooses which request is generated, so it must match the
           // expected value exactly.
-          objPDF.GenReqPDFReport( "TITLE", contact_name_split[0], loan_data );
+          objPDF.GenReqPDFReport( "TITLE", contact_name_split[0], report_data );
 
       }
 
       private void BtnReportsGenIndexClick( object sender, System.EventArgs e )
       {
-          string os_config_path = Application.StartupPath + "/config.ini";
-          clsPDF objPDF = new clsPDF( os_config_path );
+          string config_path = Application.StartupPath + "/config.ini";
+          clsPDF objPDF = new clsPDF( config_path );
           // After the address block come the trustor name, contact, street, city, state and zip,
           // in that order.
-          string[] loan_data = {
+          string[] report_data = {
                                    txtProfileParcel.Text,
                                    txtProfileStreet.Text,
                                    txtProfileCity.Text,
@@ -89,15 +89,15 @@ namespace TorroRio.Forms
                                    txtTrustorZip.Text
                                };
           string[] contact_name_split = cbReportContactName.Text.Split( ':' );
-          objPDF.GenReqPDFReport( "GENERAL INDEX", contact_name_split[0], loan_data );
+          objPDF.GenReqPDFReport( "GENERAL INDEX", contact_name_split[0], report_data );
       }
 
       private void BtnReportsBidClick( object sender, System.EventArgs e )
       {
-          string os_config_path = Application.StartupPath + "/config.ini";
-          clsPDF objPDF = new clsPDF( os_config_path );
+          string config_path = Application.StartupPath + "/config.ini";
+          clsPDF objPDF = new clsPDF( config_path );
 
-          string[] loan_data = {
+          string[] report_data = {
                                    txtProfileParcel.Text,
                                    txtProfileStreet.Text,
                                    txtProfileCity.Text,
@@ -107,7 +107,7 @@ namespace TorroRio.Forms
                                    txtProfileValuation.Text
                                };
           string[] contact_name_split = cbReportContactName.Text.Split( ':' );
-          objPDF.GenReqPDFReport( "BIDS", contact_name_split[0], loan_data );
+          objPDF.GenReqPDFReport( "BIDS", contact_name_split[0], report_data );
       }
 
       private void BtnRepairPrintReportClick( object sender, System.EventArgs e )
@@ -231,12 +231,12 @@ namespace TorroRio.Forms
 
       private void BtnBidTabReportClick(object sender, EventArgs e)
       {
-          string os_config_path = Application.StartupPath + "/config.ini";
-          clsPDF objPDF = new clsPDF(os_config_path);
+          string config_path = Application.StartupPath + "/config.ini";
+          clsPDF objPDF = new clsPDF(config_path);
 
           // This builds the same data and report type as BtnReportsBidClick, so both buttons
           // produce the same BIDS request.
-          string[] loan_data = {
+          string[] report_data = {
                                    txtProfileParcel.Text,
                                    txtProfileStreet.Text,
                                    txtProfileCity.Text,
@@ -246,7 +246,7 @@ namespace TorroRio.Forms
                                    txtProfileValuation.Text
                                };
           string[] contact_name_split = cbReportContactName.Text.Split(':');
-          objPDF.GenReqPDFReport("BIDS", contact_name_split[0], loan_data);
+          objPDF.GenReqPDFReport("BIDS", contact_name_split[0], report_data);
       }
   }
 }

@@ -11,7 +11,7 @@ namespace TorroRio.Forms
     public partial class frmForeclosureProperty : Form
     {
         private System.Data.DataSet objDS = new System.Data.DataSet();
-        private string sPhotoMain = string.Empty;
+        private string sPhotoFront = string.Empty;
         private string sPhotoRear = string.Empty;
         private string sPhotoSide = string.Empty;
         private string sPhotoOther = string.Empty;
@@ -59,47 +59,47 @@ namespace TorroRio.Forms
             string SQL = "select * from PropertyLoans where PropID = ?";
             
             // A date picker left blank is saved as today's date rather than as an empty value. The
-            // same rule applies to hold2 through hold7.
-            string hold1 = DateTime.Now.ToShortDateString();
+            // same rule applies to the six dates below.
+            string defaultDate = DateTime.Now.ToShortDateString();
             if (dtpLoanDefaultDate.Text != "")
             {
-                hold1 = dtpLoanDefaultDate.Text;
+                defaultDate = dtpLoanDefaultDate.Text;
             }
 
-            string hold2 = DateTime.Now.ToShortDateString();
+            string reinstateDate = DateTime.Now.ToShortDateString();
             if (dtpLoanReinstateDate.Text != "")
             {
-                hold2 = dtpLoanReinstateDate.Text;
+                reinstateDate = dtpLoanReinstateDate.Text;
             }
 
-            string hold3 = DateTime.Now.ToShortDateString();
+            string subjectNoteDate = DateTime.Now.ToShortDateString();
             if (dtpLoanSubjectNote.Text != "")
             {
-                hold3 = dtpLoanSubjectNote.Text;
+                subjectNoteDate = dtpLoanSubjectNote.Text;
             }
 
-            string hold4 = DateTime.Now.ToShortDateString();
+            string loan1Date = DateTime.Now.ToShortDateString();
             if (dtpLoan1.Text != "")
             {
-                hold4 = dtpLoan1.Text;
+                loan1Date = dtpLoan1.Text;
             }
 
-            string hold5 = DateTime.Now.ToShortDateString();
+            string loan2Date = DateTime.Now.ToShortDateString();
             if (dtpLoan2.Text != "")
             {
-                hold5 = dtpLoan2.Text;
+                loan2Date = dtpLoan2.Text;
             }
 
-            string hold6 = DateTime.Now.ToShortDateString();
+            string loan3Date = DateTime.Now.ToShortDateString();
             if (dtpLoan3.Text != "")
             {
-                hold6 = dtpLoan3.Text;
+                loan3Date = dtpLoan3.Text;
             }
 
-            string hold7 = DateTime.Now.ToShortDateString();
+            string loan4Date = DateTime.Now.ToShortDateString();
             if (dtpLoan4.Text != "")
             {
-                hold7 = dtpLoan4.Text;
+                loan4Date = dtpLoan4.Text;
             }
 
             // An insert also happens when fModify is true but the lookup finds no row or fails,
@@ -108,7 +108,7 @@ namespace TorroRio.Forms
             {
                 // SubjectNoteEstimated is written as a literal '' and has no placeholder. For that
                 // reason the argument list goes straight from the Loan4 date to txtLoanEstLoan1.
-                string sqlX = " UPDATE PropertyLoans set OriginalLoan = ?,InterestRate = ?,Payment = ?,Subordinated = ?,Arrearage = ?,DefaultDate = ?,ReinstatementAmount = ?" +
+                string sqlUpdate = " UPDATE PropertyLoans set OriginalLoan = ?,InterestRate = ?,Payment = ?,Subordinated = ?,Arrearage = ?,DefaultDate = ?,ReinstatementAmount = ?" +
                               ",ReinstatementDate = ?,PrincipalBalCost = ?,LoanComments = ?,SubjectNoteAmount = ?,SubjectNoteType = ?,SubjectNoteDate = ?,Loan1Amount = ?" +
                               ",Loan1Type = ?,Loan1Date = ?,Loan2Amount = ?,Loan2Type = ?,Loan2Date = ?,Loan3Amount = ?,Loan3Type = ?,Loan3Date = ?" +
                               ",Loan4Amount = ?,Loan4Type = ?,Loan4Date = ?,SubjectNoteEstimated = '',Loan1Estimated = ?,Loan2Estimated = ?,Loan3Estimated = ?,Loan4Estimated = ?,LiensDue = ?,TaxesDue = ?" +
@@ -117,11 +117,11 @@ namespace TorroRio.Forms
                 // The argument order must follow the SET list exactly, with PropID last for the
                 // WHERE clause. Moving one argument shifts every value after it into the wrong
                 // column.
-                SaveRecord(sqlX,
-                    txtLoanOrignal.Text, txtLoanInterestRate.Text, txtLoanPayment.Text, txtLoanSubOrdinated.Text, txtLoanArrearage.Text, DateTime.Parse(hold1).ToString(), txtLoanReinstateAmount.Text,
-                    DateTime.Parse(hold2).ToString(), txtLoanPrincipal.Text, txtLoanCommnets.Text, txtLoanSubjectNote.Text, txtLoanSubjectNoteType.Text, DateTime.Parse(hold3).ToString(), txtLoan1.Text,
-                    cbLoan1Type.Text, DateTime.Parse(hold4).ToString(), txtLoan2.Text, cbLoan2Type.Text, DateTime.Parse(hold5).ToString(), txtLoan3.Text, cbLoan3Type.Text, DateTime.Parse(hold6).ToString(),
-                    txtLoan4.Text, cbLoan4Type.Text, DateTime.Parse(hold7).ToString(), txtLoanEstLoan1.Text, txtLoanEstLoan2.Text, txtLoanEstLoan3.Text, txtLoanEstLoan4.Text, txtLoanLiensDue.Text, txtLoanTaxesDue.Text,
+                SaveRecord(sqlUpdate,
+                    txtLoanOrignal.Text, txtLoanInterestRate.Text, txtLoanPayment.Text, txtLoanSubOrdinated.Text, txtLoanArrearage.Text, DateTime.Parse(defaultDate).ToString(), txtLoanReinstateAmount.Text,
+                    DateTime.Parse(reinstateDate).ToString(), txtLoanPrincipal.Text, txtLoanCommnets.Text, txtLoanSubjectNote.Text, txtLoanSubjectNoteType.Text, DateTime.Parse(subjectNoteDate).ToString(), txtLoan1.Text,
+                    cbLoan1Type.Text, DateTime.Parse(loan1Date).ToString(), txtLoan2.Text, cbLoan2Type.Text, DateTime.Parse(loan2Date).ToString(), txtLoan3.Text, cbLoan3Type.Text, DateTime.Parse(loan3Date).ToString(),
+                    txtLoan4.Text, cbLoan4Type.Text, DateTime.Parse(loan4Date).ToString(), txtLoanEstLoan1.Text, txtLoanEstLoan2.Text, txtLoanEstLoan3.Text, txtLoanEstLoan4.Text, txtLoanLiensDue.Text, txtLoanTaxesDue.Text,
                     txtLoanIRSSeniorTo.Text, txtLoanIRSJuniorTo.Text, txtLoanTotalDebts.Text, txtLoanTotalValue.Text, txtLoanRecSubSenior.Text, txtLoanRecSeniorTotal.Text, txtLoanRecJuniorTotal.Text, txtLoanEstSubSenior.Text, txtLoanEstSeniorTotal.Text, txtLoanEstJuniorTotal.Text, txtPropID.Text);
             }
             else
@@ -129,12 +129,12 @@ namespace TorroRio.Forms
                 // This insert names no columns, so the values must follow the table's physical
                 // column order. PropID comes first, and the '' fills the SubjectNoteEstimated
                 // column.
-                string sqlCommand = " insert into PropertyLoans values( ?, ?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'',?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
+                string sqlInsert = " insert into PropertyLoans values( ?, ?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,'',?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)";
 
                 // PropID is first here but last in the update call. The two argument lists are not
                 // interchangeable.
-                SaveRecord(sqlCommand,
-                    txtPropID.Text, txtLoanOrignal.Text, txtLoanInterestRate.Text, txtLoanPayment.Text, txtLoanSubOrdinated.Text, txtLoanArrearage.Text, DateTime.Parse(hold1).ToString(), txtLoanReinstateAmount.Text, DateTime.Parse(hold2).ToString(), txtLoanPrincipal.Text, txtLoanCommnets.Text, txtLoanSubjectNote.Text, txtLoanSubjectNoteType.Text, DateTime.Parse(hold3).ToString(), txtLoan1.Text, cbLoan1Type.Text, DateTime.Parse(hold4).ToString(), txtLoan2.Text, cbLoan2Type.Text, DateTime.Parse(hold5).ToString(), txtLoan3.Text, cbLoan3Type.Text, DateTime.Parse(hold6).ToString(), txtLoan4.Text, cbLoan4Type.Text, DateTime.Parse(hold7).ToString(),
+                SaveRecord(sqlInsert,
+                    txtPropID.Text, txtLoanOrignal.Text, txtLoanInterestRate.Text, txtLoanPayment.Text, txtLoanSubOrdinated.Text, txtLoanArrearage.Text, DateTime.Parse(defaultDate).ToString(), txtLoanReinstateAmount.Text, DateTime.Parse(reinstateDate).ToString(), txtLoanPrincipal.Text, txtLoanCommnets.Text, txtLoanSubjectNote.Text, txtLoanSubjectNoteType.Text, DateTime.Parse(subjectNoteDate).ToString(), txtLoan1.Text, cbLoan1Type.Text, DateTime.Parse(loan1Date).ToString(), txtLoan2.Text, cbLoan2Type.Text, DateTime.Parse(loan2Date).ToString(), txtLoan3.Text, cbLoan3Type.Text, DateTime.Parse(loan3Date).ToString(), txtLoan4.Text, cbLoan4Type.Text, DateTime.Parse(loan4Date).ToString(),
                     txtLoanEstLoan1.Text, txtLoanEstLoan2.Text, txtLoanEstLoan3.Text, txtLoanEstLoan4.Text, txtLoanLiensDue.Text, txtLoanTaxesDue.Text, txtLoanIRSSeniorTo.Text, txtLoanIRSJuniorTo.Text, txtLoanTotalDebts.Text, txtLoanTotalValue.Text, txtLoanRecSubSenior.Text, txtLoanRecSeniorTotal.Text, txtLoanRecJuniorTotal.Text, txtLoanEstSubSenior.Text, txtLoanEstSeniorTotal.Text, txtLoanEstJuniorTotal.Text);
             }
         }
@@ -170,7 +170,7 @@ namespace TorroRio.Forms
                     fSaveFlag = 1;
                 }
             }
-            catch (Exception excError)
+            catch (Exception)
             {
                 objDS = null;
                 return 0;
@@ -280,7 +280,7 @@ namespace TorroRio.Forms
                 objOleDBDA.Fill(objDS, table);
                 return objDS;
             }
-            catch (Exception excError)
+            catch (Exception)
             {
                 objDS = null;
             }
@@ -524,7 +524,7 @@ namespace TorroRio.Forms
         {
             // The chosen file path is kept in a field so it can be saved later. The picture is
             // shown in the given panel.
-            sPhotoMain = GetPhotoDialog(frontPhotoPanel);
+            sPhotoFront = GetPhotoDialog(frontPhotoPanel);
         }
 
         private void btnPhotoAddRear_Click(object sender, EventArgs e)
@@ -593,9 +593,8 @@ namespace TorroRio.Forms
                 }
             }
 
-            catch (Exception excError)
+            catch (Exception)
             {
-                excError.ToString();
                 string strPath = Application.StartupPath + @"\webpage\NotConnected.html";
                 mapBrowser.Navigate(new Uri(strPath));
             }
@@ -646,9 +645,8 @@ namespace TorroRio.Forms
                         }
                     }
 
-                    catch (Exception excError)
+                    catch (Exception)
                     {
-                        excError.ToString();
                         string strPath = Application.StartupPath + @"\webpage\NotConnected.html";
                         mapBrowser.Navigate(new Uri(strPath));
                     }
@@ -695,9 +693,8 @@ namespace TorroRio.Forms
                         }
                     }
 
-                    catch (Exception excError)
+                    catch (Exception)
                     {
-                        excError.ToString();
                         string strPath = Application.StartupPath + @"\webpage\NotConnected.html";
                         compsBrowser.Navigate(new Uri(strPath));
                     }
@@ -901,7 +898,7 @@ namespace TorroRio.Forms
 
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // The error is shown to the user and then rethrown, so it still reaches the
                 // caller.
                 throw;
@@ -919,7 +916,7 @@ namespace TorroRio.Forms
                 RenderValueBrowser(txtProfileStreet.Text, txtProfileCity.Text, cbProfileState.Text, txtProfileZip.Text);
             }
 
-            catch (Exception Err1)
+            catch (Exception)
             {
                 MessageBox.Show("Error While retrieving Map and Comparables.", "RI Tracker", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -969,11 +966,11 @@ namespace TorroRio.Forms
         private void BtnCloseClick(object sender, EventArgs e)
         {
             frmParent.m_frmParent.wsTopPanel.Controls.Clear();
-            frmPropertyListView lform1 = new frmPropertyListView();
-            lform1.TopLevel = false;
+            frmPropertyListView propView = new frmPropertyListView();
+            propView.TopLevel = false;
             frmParent.m_frmParent.wsFullPanel.Visible = false;
-            frmParent.m_frmParent.wsTopPanel.Controls.Add(lform1);
-            lform1.Show();
+            frmParent.m_frmParent.wsTopPanel.Controls.Add(propView);
+            propView.Show();
         }
 
         private void BtnLoanCalculatorClick(object sender, EventArgs e)
@@ -990,7 +987,7 @@ namespace TorroRio.Forms
             catch (Exception e1)
             {
                 MessageBox.Show("Exception Occurred :" + e1.Message, "" +
-                    e1.StackTrace.ToString());
+                    e1.StackTrace);
             }
         }
 
@@ -1036,7 +1033,7 @@ namespace TorroRio.Forms
                 calBoxUCExtWalls.Text, calBoxLCExtWalls.Text, txtRepairExtWallsSubTotal.Text, calBoxUCDoorWindows.Text, calBoxLCDoorWindows.Text, txtRepairDoorWindowsSubTotal.Text,
                 calBoxUCInsPermit.Text, calBoxLCInsPermit.Text, txtRepairInsPermitSubTotal.Text, calBoxUCMisc.Text, calBoxLCMisc.Text, txtRepairMiscSubTotal.Text, txtRepairGrandTotal.Text);
             SavePage(fModify, "PropertyPhotos", new string[] { "FrontPhoto", "FrontPhotoComment", "RearPhoto", "RearPhotoComment", "SidePhoto", "SidePhotoComment", "OtherPhoto", "OtherPhotoComment", "GeneralComments" },
-                sPhotoMain, txtPhotoFrontComment.Text, sPhotoRear, txtPhotoRearComment.Text, sPhotoSide, txtPhotoSideComment.Text, sPhotoOther, txtPhotoOtherComment.Text, txtPhotoGeneralComments.Text);
+                sPhotoFront, txtPhotoFrontComment.Text, sPhotoRear, txtPhotoRearComment.Text, sPhotoSide, txtPhotoSideComment.Text, sPhotoOther, txtPhotoOtherComment.Text, txtPhotoGeneralComments.Text);
             SavePage(fModify, "PropertyCheckList", new string[] { "NewRecord", "Liens", "Taxes", "Inspected", "GeneralIndex", "IRSLiens", "DateVerified", "Postponed", "Bankruptcy" },
                 newRecordChkBox.Checked.ToString(), liensChkBox.Checked.ToString(), taxesChkBox.Checked.ToString(), insChkBox.Checked.ToString(), genInChkBox.Checked.ToString(),
                 irsChkBox.Checked.ToString(), dateVeChkBox.Checked.ToString(), posChkBox.Checked.ToString(), banChkBox.Checked.ToString());
@@ -1058,17 +1055,17 @@ namespace TorroRio.Forms
 
             if (fModify && SaveRowCheckINSvsUPD(SQL, table, txtPropID.Text) != 0)
             {
-                string sqlX = " UPDATE " + table + " set " + string.Join(" = ?,", columns) + " = ? where PropID = ?";
+                string sqlUpdate = " UPDATE " + table + " set " + string.Join(" = ?,", columns) + " = ? where PropID = ?";
                 values.CopyTo(args, 0);
                 args[values.Length] = txtPropID.Text;
-                SaveRecord(sqlX, args);
+                SaveRecord(sqlUpdate, args);
             }
             else
             {
-                string sqlCommand = " insert into " + table + " values(?" + new string(',', values.Length).Replace(",", ",?") + ")";
+                string sqlInsert = " insert into " + table + " values(?" + new string(',', values.Length).Replace(",", ",?") + ")";
                 args[0] = txtPropID.Text;
                 values.CopyTo(args, 1);
-                SaveRecord(sqlCommand, args);
+                SaveRecord(sqlInsert, args);
             }
         }
 
@@ -1288,11 +1285,11 @@ namespace TorroRio.Forms
             row = LoadPageRow("PropertyPhotos");
             if (row != null)
             {
-                sPhotoMain = row["FrontPhoto"].ToString();
+                sPhotoFront = row["FrontPhoto"].ToString();
                 sPhotoRear = row["RearPhoto"].ToString();
                 sPhotoSide = row["SidePhoto"].ToString();
                 sPhotoOther = row["OtherPhoto"].ToString();
-                ShowPhoto(frontPhotoPanel, sPhotoMain);
+                ShowPhoto(frontPhotoPanel, sPhotoFront);
                 ShowPhoto(rearPhotoPanel, sPhotoRear);
                 ShowPhoto(streetPhotoPanel, sPhotoSide);
                 ShowPhoto(otherPhotoPanel, sPhotoOther);

@@ -61,9 +61,8 @@ namespace TorroRio.Forms
                     mainBrowser.Navigate(new Uri(homePage));
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                string HomePage = ex.ToString();
                 // The offline page must ship in a webpage folder beside the executable.
                 string offlinePage = System.Windows.Forms.Application.StartupPath + "\\webpage\\offline.html";
 
@@ -229,9 +228,8 @@ namespace TorroRio.Forms
                             mainBrowser.Navigate(new Uri(helpPage));
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        string HelpPage = ex.ToString();
                         string OfflinePage = System.Windows.Forms.Application.StartupPath + "\\webpage\\NotConnected.html";
 
                         mainBrowser.Navigate(new Uri(OfflinePage));
@@ -273,9 +271,8 @@ namespace TorroRio.Forms
                             mainBrowser.Navigate(new Uri(helpPage));
                         }
                     }
-                    catch (Exception ex)
+                    catch (Exception)
                     {
-                        string HelpPage = ex.ToString();
                         string OfflinePage = System.Windows.Forms.Application.StartupPath + "\\webpage\\NotConnected.html";
                         mainBrowser.Navigate(new Uri(OfflinePage));
                     }
@@ -672,9 +669,8 @@ namespace TorroRio.Forms
                                 System.Diagnostics.Process.Start(varUrl);
                             }
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
-                            string remememberpasswords = ex.ToString();
                             MessageBox.Show("You are currently OFFLINE. Please connect to the internet and try again", "RI Tracker", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         }
@@ -838,35 +834,35 @@ namespace TorroRio.Forms
             TreeNode tn2Child9 = tn2.Nodes.Add(clsPublic.CONTACT_TYPE_9);
             foreach (DataRow dr in treeViewData.Tables["ContactType_9"].Rows)
             {
-                TreeNode oChild8 = new TreeNode((string)dr["ContactName"]);
-                tn2Child9.Nodes.Add(oChild8);
-                oChild8.Tag = dr["ContactID"];
+                TreeNode oChild9 = new TreeNode((string)dr["ContactName"]);
+                tn2Child9.Nodes.Add(oChild9);
+                oChild9.Tag = dr["ContactID"];
             }
 
             TreeNode tn2Child10 = tn2.Nodes.Add(clsPublic.CONTACT_TYPE_10);
             foreach (DataRow dr in treeViewData.Tables["ContactType_10"].Rows)
             {
-                TreeNode oChild8 = new TreeNode((string)dr["ContactName"]);
-                tn2Child10.Nodes.Add(oChild8);
-                oChild8.Tag = dr["ContactID"];
+                TreeNode oChild10 = new TreeNode((string)dr["ContactName"]);
+                tn2Child10.Nodes.Add(oChild10);
+                oChild10.Tag = dr["ContactID"];
             }
             /* ************
              *  Add All Tax Auth Children to the main parent node
             */
 
-            TreeNode undefNode = tv1.Nodes.Add("Tax Authorities");
-            undefNode.ImageIndex = 1;
-            undefNode.SelectedImageIndex = 1;
+            TreeNode taxAuthoritiesNode = tv1.Nodes.Add("Tax Authorities");
+            taxAuthoritiesNode.ImageIndex = 1;
+            taxAuthoritiesNode.SelectedImageIndex = 1;
             foreach (DataRow dr in treeViewData.Tables["TaxAuthority"].Rows)
             {
                 TreeNode oChild = new TreeNode((string)dr["tax_contact_name"]);
-                undefNode.Nodes.Add(oChild);
+                taxAuthoritiesNode.Nodes.Add(oChild);
                 oChild.Tag = dr["taxID"];
             }
 
-            TreeNode undefNode2 = tv1.Nodes.Add("Online Tools");
-            undefNode2.ImageIndex = 4;
-            undefNode2.SelectedImageIndex = 4;
+            TreeNode onlineToolsNode = tv1.Nodes.Add("Online Tools");
+            onlineToolsNode.ImageIndex = 4;
+            onlineToolsNode.SelectedImageIndex = 4;
 
             // Load the Tools From the Config file
             string inifile = System.Windows.Forms.Application.StartupPath + "/config.ini";
@@ -888,8 +884,8 @@ namespace TorroRio.Forms
                     foreach (string entryName in entriesArray)
                     {
                         string txtVal = ini.ReadValue("URL", entryName, "");
-                        TreeNode oChild3 = new TreeNode((string)entryName);
-                        undefNode2.Nodes.Add(oChild3);
+                        TreeNode oChild3 = new TreeNode(entryName);
+                        onlineToolsNode.Nodes.Add(oChild3);
                         oChild3.Tag = txtVal;
                     }
                     
@@ -899,11 +895,11 @@ namespace TorroRio.Forms
             /* ************
              *  Add All Properties Children to the main parent node
             */
-            TreeNode undefNode3 = tv1.Nodes.Add("Property List");
-            undefNode3.ImageIndex = 2;
-            undefNode3.SelectedImageIndex = 2;
+            TreeNode propertyListNode = tv1.Nodes.Add("Property List");
+            propertyListNode.ImageIndex = 2;
+            propertyListNode.SelectedImageIndex = 2;
 
-            TreeNode NOSNode = undefNode3.Nodes.Add("NOS");
+            TreeNode NOSNode = propertyListNode.Nodes.Add("NOS");
             foreach (DataRow dr in treeViewData.Tables["PropertyMainNOS"].Rows)
             {
                 // Node text is the State followed by the Street in parentheses. For example, State
@@ -913,7 +909,7 @@ namespace TorroRio.Forms
                 oChild3.Tag = dr["PropID"];
             }
 
-            TreeNode NODNode = undefNode3.Nodes.Add("NOD");
+            TreeNode NODNode = propertyListNode.Nodes.Add("NOD");
             foreach (DataRow dr in treeViewData.Tables["PropertyMainNOD"].Rows)
             {
                 TreeNode oChild3 = new TreeNode((string)dr["State"] + "(" + (string)dr["Street"] + ")");
@@ -921,7 +917,7 @@ namespace TorroRio.Forms
                 oChild3.Tag = dr["PropID"];
             }
 
-            TreeNode REONode = undefNode3.Nodes.Add("REO");
+            TreeNode REONode = propertyListNode.Nodes.Add("REO");
             foreach (DataRow dr in treeViewData.Tables["PropertyMainREO"].Rows)
             {
                 TreeNode oChild3 = new TreeNode((string)dr["State"] + "(" + (string)dr["Street"] + ")");

@@ -567,11 +567,11 @@ namespace TorroRio.Forms
 
 
 
-                foreach (string row in arrSection)
+                foreach (string sectionName in arrSection)
 
                 {
 
-                    if (row == "MAP")
+                    if (sectionName == "MAP")
 
                     {
 
@@ -624,13 +624,12 @@ namespace TorroRio.Forms
 
                         }
 
-                        catch (Exception ex)
+                        catch (Exception)
 
                         {
 
                             // Any failure here, whether no network, a bad URL or a config problem,
                             // ends on the local NotConnected.html page.
-                            ex.ToString();
 
 
 
@@ -686,11 +685,11 @@ namespace TorroRio.Forms
 
 
 
-                foreach (string row in arrSection)
+                foreach (string sectionName in arrSection)
 
                 {
 
-                    if (row == "CMA")
+                    if (sectionName == "CMA")
 
                     {
 
@@ -734,11 +733,10 @@ namespace TorroRio.Forms
 
                         }
 
-                        catch (Exception ex)
+                        catch (Exception)
 
                         {
 
-                            ex.ToString();
 
 
 

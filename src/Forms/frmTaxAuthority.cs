@@ -179,11 +179,10 @@ namespace TorroRio.Forms
                 // Payment types are kept in one pipe-delimited cell, e.g. "Cash|Check|" splits
                 // into "Cash", "Check" and "", and the empty piece is skipped below.
                 string strLine = frmListView.Items[frmListView.FocusedItem.Index].SubItems[22].Text;
-                string strVar = strLine;
                 string[] stringArray;
                 //Split the value up by using the delimiter(|)
                 char[] delimiter = new char[] { '|' };
-                stringArray = strVar.Split(delimiter);
+                stringArray = strLine.Split(delimiter);
 
                 foreach (string payment in stringArray)
                 {
@@ -358,7 +357,7 @@ namespace TorroRio.Forms
                 ini.ReadSections(ref arrySectionNames);
                 foreach (string SectionName in arrySectionNames)
                 {
-                    if (@SectionName == "MAP")
+                    if (SectionName == "MAP")
                     {
                         frmParent.m_frmParent.tpMap.Text = "RI Tracker MAP";
                         frmParent.m_frmParent.tcWorkspace.SelectedTab = frmParent.m_frmParent.tpMap;
