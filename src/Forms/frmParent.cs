@@ -689,10 +689,10 @@ namespace TorroRio.Forms
             
         }
         /// <summary>
-        /// Opens the contacts form in the top panel showing one record. index is placed into the
+        /// Opens the contacts form in the top panel showing one record. contactID is placed into the
         /// SQL as a numeric literal, so it must be the digits of a ContactID.
         /// </summary>
-        public void ContactsFormLoad(string index)
+        public void ContactsFormLoad(string contactID)
         {
             this.wsTopPanel.Controls.Clear();
             frmLawFirms lawForm = new frmLawFirms();
@@ -700,7 +700,7 @@ namespace TorroRio.Forms
             frmParent.m_frmParent.wsFullPanel.Visible = false;
             frmParent.m_frmParent.wsTopPanel.Controls.Add(lawForm);
             lawForm.Show();
-            lawForm.LoadLawFirmRecords("select * from ContactsList where ContactID = " + index);
+            lawForm.LoadLawFirmRecords("select * from ContactsList where ContactID = " + contactID);
         }
         /// <summary>
         /// sql is passed unchanged to frmLawFirms. The tree handler builds it from the ContactType
@@ -721,9 +721,9 @@ namespace TorroRio.Forms
         /// panel is cleared as well. The constructor gets true and the PropID here, while New &gt;
         /// Properties passes false and an empty id.
         /// </summary>
-        public void ForeclosureFormLoad(string index)
+        public void ForeclosureFormLoad(string propId)
         {
-            frmForeclosureProperty propView = new frmForeclosureProperty(true, index);
+            frmForeclosureProperty propView = new frmForeclosureProperty(true, propId);
             wsFullPanel.Controls.Clear();
             wsTopPanel.Controls.Clear();
             wsFullPanel.Visible = true;
